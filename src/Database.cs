@@ -1,0 +1,586 @@
+using System;
+using System.Data.Linq;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace CarbonMeter
+{
+    class Database
+    {
+        private static Database database = null;
+        private CarbonLinQDataContext context = null;
+
+        public static Database getInstance()
+        {
+            if (database == null)
+            {
+                database = new Database();
+            }
+            return database;
+        }
+
+        private Database()
+        {
+            context = new CarbonLinQDataContext(CarbonMeter.Properties.Settings.Default.carbonConnectionString);
+        }
+
+        internal User verifyUser(int userid, string password)
+        {
+            var users = from e in context.Users
+                        where e.userId == userid && e.active == true && e.password.ToLower().Equals(password.ToLower())
+                        select new { e.role, e.name, e.surname, e.email };
+            foreach (var item in users)
+            {
+                User user = new User()
+                {
+                    active = true,
+                    role = item.role,
+                    surname = item.surname,
+                    userId = userid,
+                    name = item.name,
+                    email = item.email
+                };
+
+                return user;
+            }
+            return null;
+        }
+
+        public void Close()
+        {
+            try
+            {
+                context.Dispose();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        internal bool DatabaseExists()
+        {
+            return context.DatabaseExists();
+        }
+
+        public Object getProducts(int id)
+        {
+            var results = from p in context.Products
+                          where p.groupId == id
+                          select new { p.productId, p.productName };
+            
+            return results.ToList();
+        }
+
+        internal Object getProductUnits(int productId)
+        {
+            var results = from p in context.ProductUnits
+                          where p.productId == productId
+                          select new { p.unitName };
+            
+            return results.ToList();
+        }
+
+        internal FossilFuelConstant getFossilFuelConstant(int productId)
+        {
+            var items = from p in context.FossilFuelConstants
+                        where p.productId == productId
+                        select new { p.kwhIn, p.kwhOut, p.litreIn, p.litreOut, p.toeIn, p.toeOut, p.tonIn, p.tonOut, p.uncertainty };
+                        
+            FossilFuelConstant fossilFuelConstant=new FossilFuelConstant();
+            fossilFuelConstant.productId = productId;
+
+            foreach (var item in items)
+            {
+                fossilFuelConstant.toeIn = item.toeIn;
+                fossilFuelConstant.toeOut = item.toeOut;
+                fossilFuelConstant.tonIn = item.tonIn;
+                fossilFuelConstant.tonOut = item.tonOut;
+                fossilFuelConstant.litreIn = item.litreIn;
+                fossilFuelConstant.litreOut = item.litreOut;
+                fossilFuelConstant.kwhIn = item.kwhIn;
+                fossilFuelConstant.kwhOut = item.kwhOut;
+                fossilFuelConstant.uncertainty = item.uncertainty;
+            }
+
+            return fossilFuelConstant;
+        }
+
+        internal void addFossilFuelConsumption(int p, DateTime dateTime, bool inProcess, int avg, string unit, float amount, float carbon)
+        {
+            try
+            {
+                FossilFuelConsumption FossilFuelConsumption = new FossilFuelConsumption();
+                FossilFuelConsumption.userId = MainForm.user.userId;
+                FossilFuelConsumption.productId = p;
+                FossilFuelConsumption.amount = amount;
+                if (avg != -1)
+                {
+                    FossilFuelConsumption.averageEfficiency = avg;
+                }
+                FossilFuelConsumption.unitName = unit;
+                FossilFuelConsumption.carbonAmount = carbon;
+                FossilFuelConsumption.inProcess = inProcess;
+                FossilFuelConsumption.billDate = dateTime;
+                FossilFuelConsumption.insertedDate = DateTime.Now;
+
+                context.FossilFuelConsumptions.InsertOnSubmit(FossilFuelConsumption);
+                context.SubmitChanges();
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+            }
+        }
+
+        internal void updateFossilFuelConsumption(int recordId, int productId, DateTime dateTime, bool inProcess, int avg, string unit, float amount, float carbon)
+        {
+            try
+            {
+                FossilFuelConsumption FossilFuelConsumption = context.FossilFuelConsumptions.Where(p => p.recordId == recordId).Single();
+                FossilFuelConsumption.userId = MainForm.user.userId;
+                FossilFuelConsumption.productId = productId;
+                FossilFuelConsumption.amount = amount;
+                FossilFuelConsumption.averageEfficiency = avg;
+                if (avg == -1)
+                {
+                    FossilFuelConsumption.averageEfficiency = null;
+                }
+                FossilFuelConsumption.unitName = unit;
+                FossilFuelConsumption.carbonAmount = carbon;
+                FossilFuelConsumption.inProcess = inProcess;
+                FossilFuelConsumption.billDate = dateTime;
+                FossilFuelConsumption.insertedDate = DateTime.Now;
+
+                context.SubmitChanges();
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+            }
+        }
+
+        internal Object getFossilFuelConsumptionByUserRecordAndTime(int userId, DateTime dateTime)
+        {
+            var records = from p in context.FossilFuelConsumptions
+                          where p.userId == userId && p.insertedDate.Value.DayOfYear == dateTime.DayOfYear
+                          select new { p.recordId, p.productId, p.unitName, p.amount, p.averageEfficiency, p.carbonAmount, p.billDate, p.inProcess, p.insertedDate };
+            return records;
+        }
+
+        internal Object getFossilFuelConsumptionsForReport(string title)
+        {
+            if (title.Equals("Yıl"))
+            {   
+                var query = context.FossilFuelConsumptions.GroupBy(e => new { Year = e.billDate.Year })
+                        .Select(g => new
+                        {
+                            billDate = new DateTime(g.Key.Year, 1, 1),
+                            amount = g.Sum(a => a.amount),
+                            carbonAmount = g.Sum(a => a.carbonAmount)
+                        });
+                return query;
+            }
+            else if (title.Equals("Ay"))
+            {
+                var query = context.FossilFuelConsumptions.GroupBy(e => new { Year = e.billDate.Year, Month = e.billDate.Month })
+                        .Select(g => new
+                        {
+                            billDate = new DateTime(g.Key.Year, g.Key.Month, 1),
+                            amount = g.Sum(a => a.amount),
+                            carbonAmount = g.Sum(a => a.carbonAmount)
+                        });
+                return query;
+            }
+            else if (title.Equals("Hafta"))
+            {
+
+            }
+            else if (title.Equals("Gün"))
+            {
+                var query = context.FossilFuelConsumptions.GroupBy(e => new { Year = e.billDate.Year, Month = e.billDate.Month, Day = e.billDate.Day })
+                        .Select(g => new
+                        {
+                            billDate = new DateTime(g.Key.Year, g.Key.Month, g.Key.Day),
+                            amount = g.Sum(a => a.amount),
+                            carbonAmount = g.Sum(a => a.carbonAmount)
+                        });
+                return query;
+            }
+            return null;
+        }
+
+        internal string getProductGroupName(int id)
+        {
+            var names = from p in context.ProductGroups
+                        where p.groupId == id
+                        select new { p.groupName };
+
+            var x = names.Single();
+
+            return x.groupName;
+        }
+
+        internal PeopleTransportationConstant getPeopleTransportationConstant(int productId)
+        {
+            PeopleTransportationConstant peopleTransportationConstant = null;
+            try
+            {
+
+                var items = from p in context.PeopleTransportationConstants
+                            where p.productId == productId
+                            select new { p.kgCEqPerKmEmpty, p.kgCeqPerKmWithoutProcess, p.kgCeqPerKmWithProcess, p.kgCEqPerKmFull, p.kgCEqPerKmManufacture, p.kgCEqPerKmMixed, p.kgCEqPerKmNonUrban, p.kgCEqPerKmNotKyoto, p.kgCEqPerKmUrban, p.productId, p.uncertainty };
+
+                var peopleTransportationConstants = items.Single();
+
+                peopleTransportationConstant = new PeopleTransportationConstant()
+                {
+                    productId = productId,
+                    kgCEqPerKmEmpty = peopleTransportationConstants.kgCEqPerKmEmpty,
+                    kgCeqPerKmWithoutProcess = peopleTransportationConstants.kgCeqPerKmWithoutProcess,
+                    kgCeqPerKmWithProcess = peopleTransportationConstants.kgCeqPerKmWithProcess,
+                    kgCEqPerKmFull = peopleTransportationConstants.kgCEqPerKmFull,
+                    kgCEqPerKmManufacture = peopleTransportationConstants.kgCEqPerKmManufacture,
+                    kgCEqPerKmMixed = peopleTransportationConstants.kgCEqPerKmMixed,
+                    kgCEqPerKmNonUrban = peopleTransportationConstants.kgCEqPerKmNonUrban,
+                    kgCEqPerKmNotKyoto = peopleTransportationConstants.kgCEqPerKmNotKyoto,
+                    kgCEqPerKmUrban = peopleTransportationConstants.kgCEqPerKmUrban
+                };
+            }
+            catch (Exception)
+            {
+            }
+            return peopleTransportationConstant;
+        }
+
+        internal void addPeopleTransportationConsumption(int productId, float distance, int inkyoto, float carbon, DateTime dateTime)
+        {
+            try
+            {
+                PeopleTransportationConsumption peopleTransportationConsumption = new PeopleTransportationConsumption();
+                peopleTransportationConsumption.userId = MainForm.user.userId;
+                peopleTransportationConsumption.productId = productId;
+                peopleTransportationConsumption.carbonAmount = carbon;
+                peopleTransportationConsumption.distanceKm = distance;
+                if (inkyoto != -1)
+                {
+                    peopleTransportationConsumption.inKyoto = (inkyoto == 0 ? false : true);
+                }
+                peopleTransportationConsumption.billDate = dateTime;
+                peopleTransportationConsumption.insertedDate = DateTime.Now;
+
+                context.PeopleTransportationConsumptions.InsertOnSubmit(peopleTransportationConsumption);
+                context.SubmitChanges();
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+            }
+        }
+
+        internal Object getPeopleTransportationConsumptionByUserRecordAndTime(int userId, DateTime dateTime)
+        {
+            var records = from p in context.PeopleTransportationConsumptions
+                          where p.userId == userId && p.insertedDate.DayOfYear == dateTime.DayOfYear
+                          select new { p.recordId, p.userId, p.productId, p.carbonAmount, p.billDate, p.distanceKm, p.inKyoto, p.insertedDate };
+            return records;
+        }
+
+        internal Object getRoadFreightConsumptionByUserAndTime(int userId, DateTime dateTime)
+        {
+            var records = from p in context.RoadFreightConsumptions
+                          where p.userId == userId && p.insertedDate.DayOfYear == dateTime.DayOfYear
+                          select new { p.plate, p.recordId, p.userId, p.distanceKm, p.carbonAmount, p.billDate, p.insertedDate };
+            return records;
+        }
+
+        internal Object getFreightConsumptionByUserAndTime(int userId, int groupId, DateTime dateTime)
+        {
+            if (groupId == 1)
+            {
+                var records = from p in context.FreightConsumptions
+                              where p.userId == userId && p.insertedDate.DayOfYear == dateTime.DayOfYear && p.Product.groupId == 15
+                              select new
+                              {
+                                  p.plate,
+                                  p.recordId,
+                                  p.userId,
+                                  p.amountKg,
+                                  p.amountM3,
+                                  p.transportationDays,
+                                  p.transportationDistance,
+                                  p.inKyoto,
+                                  p.carbonAmount,
+                                  p.billDate,
+                                  p.insertedDate
+                              };
+                return records;
+            }
+            else if (groupId == 2)
+            {
+                var records = from p in context.FreightConsumptions
+                              where p.userId == userId && p.insertedDate.DayOfYear == dateTime.DayOfYear && (p.Product.groupId == 11 || p.Product.groupId == 12 || p.Product.groupId == 13 || p.Product.groupId == 14)
+                              select new
+                              {
+                                  p.plate,
+                                  p.recordId,
+                                  p.userId,
+                                  p.amountKg,
+                                  p.amountM3,
+                                  p.transportationDays,
+                                  p.transportationDistance,
+                                  p.inKyoto,
+                                  p.carbonAmount,
+                                  p.billDate,
+                                  p.insertedDate
+                              };
+                return records;
+            }
+            else
+            {
+                var records = from p in context.FreightConsumptions
+                              where p.userId == userId && p.insertedDate.DayOfYear == dateTime.DayOfYear && p.Product.groupId == 16
+                              select new
+                              {
+                                  p.plate,
+                                  p.recordId,
+                                  p.userId,
+                                  p.amountKg,
+                                  p.amountM3,
+                                  p.transportationDays,
+                                  p.transportationDistance,
+                                  p.inKyoto,
+                                  p.carbonAmount,
+                                  p.billDate,
+                                  p.insertedDate
+                              };
+                return records;
+            }
+        }
+
+        internal RoadFreightConstant getRoadFreightConstant(int productId)
+        {
+            var items = from p in context.RoadFreightConstants
+                        where p.productId == productId
+                        select new { p.kgCEqKmManufacture, p.kgCEqKmUnloadedTruck, p.kgCEqKmVehicleFull, p.uncertainty };
+
+            RoadFreightConstant roadFreightConstant = new RoadFreightConstant();
+            roadFreightConstant.productId = productId;
+
+            foreach (var item in items)
+            {
+                roadFreightConstant.kgCEqKmManufacture = item.kgCEqKmManufacture;
+                roadFreightConstant.kgCEqKmUnloadedTruck = item.kgCEqKmUnloadedTruck;
+                roadFreightConstant.kgCEqKmVehicleFull = item.kgCEqKmVehicleFull;
+                roadFreightConstant.uncertainty = item.uncertainty;
+            }
+
+            return roadFreightConstant;
+        }
+
+        internal void addRoadFreightConsumption(int productId, float distance, float carbonAmount, DateTime billDate, string plate)
+        {
+            try
+            {
+                RoadFreightConsumption freightConsumption = new RoadFreightConsumption();
+                freightConsumption.userId = MainForm.user.userId;
+                freightConsumption.productId = productId;
+                freightConsumption.distanceKm = distance;
+                freightConsumption.carbonAmount = carbonAmount;
+                freightConsumption.billDate = billDate;
+                freightConsumption.insertedDate = DateTime.Now;
+                freightConsumption.plate = plate;
+
+                context.RoadFreightConsumptions.InsertOnSubmit(freightConsumption);
+                context.SubmitChanges();
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+            }
+        }
+
+        internal void updateRoadFreightConsumption(int recordId, int productId, float distance, float carbonAmount, DateTime billDate, string plate)
+        {
+            try
+            {
+                RoadFreightConsumption freightConsumption = context.RoadFreightConsumptions.Where(p => p.recordId == recordId).Single();
+
+                freightConsumption.userId = MainForm.user.userId;
+                freightConsumption.productId = productId;
+                freightConsumption.distanceKm = distance;
+                freightConsumption.carbonAmount = carbonAmount;
+                freightConsumption.billDate = billDate;
+                freightConsumption.insertedDate = DateTime.Now;
+                freightConsumption.plate = plate;
+
+                context.SubmitChanges();
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+            }
+        }
+
+        internal FreightConstant getFreightConstant(int productId)
+        {
+            var items = from p in context.FreightConstants
+                        where p.productId == productId
+                        select new { p.numberOfContainer, p.kgCEqPerTonKm, p.kgCEqPerTonKmNotIncKyoto, p.capacityM3, p.tonsOfFuelPerDay, p.tonsCarried, p.uncertainty };
+
+            FreightConstant freightConstant = new FreightConstant();
+            freightConstant.productId = productId;
+
+            foreach (var item in items)
+            {
+                freightConstant.kgCEqPerTonKmNotIncKyoto = item.kgCEqPerTonKmNotIncKyoto;
+                freightConstant.kgCEqPerTonKm = item.kgCEqPerTonKm;
+                freightConstant.tonsCarried = item.tonsCarried;
+                freightConstant.tonsOfFuelPerDay = item.tonsOfFuelPerDay;
+                freightConstant.uncertainty = item.uncertainty;
+            }
+
+            return freightConstant;
+        }
+
+        internal void addFreightConsumption(int productId, float yukInTons, float yukHacim, float seyahatSuresi, float distance, int kyotoKapsaminda, float carbonAmount, DateTime billDate, string plate)
+        {
+            try
+            {
+                FreightConsumption freightConsumption = new FreightConsumption();
+                freightConsumption.userId = MainForm.user.userId;
+                freightConsumption.productId = productId;
+                freightConsumption.plate = plate;
+                freightConsumption.amountKg = (double)yukInTons;
+                if (yukHacim != -1)
+                {
+                    freightConsumption.amountM3 = (double)yukHacim;
+                }
+                if (seyahatSuresi != -1)
+                {
+                    freightConsumption.transportationDays = (double)seyahatSuresi;
+                }
+                if (distance != -1)
+                {
+                    freightConsumption.transportationDistance = (double)distance;
+                }
+
+                if (kyotoKapsaminda == 0)
+                    freightConsumption.inKyoto = false;
+                else if (kyotoKapsaminda == 1)
+                    freightConsumption.inKyoto = true;
+
+                freightConsumption.carbonAmount = carbonAmount;
+                freightConsumption.billDate = billDate;
+                freightConsumption.insertedDate = DateTime.Now;
+
+                context.FreightConsumptions.InsertOnSubmit(freightConsumption);
+                context.SubmitChanges();
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+            }
+        }
+
+        internal void updateFreightConsumption(int recordId, int productId, float amountKg, float yukHacim, float seyahatSuresi, float distance, int kyotoKapsaminda, float carbonAmount, DateTime billDate, string plate)
+        {
+            try
+            {
+                FreightConsumption freightConsumption = context.FreightConsumptions.Where(p => p.recordId == recordId).Single();
+                freightConsumption.userId = MainForm.user.userId;
+                freightConsumption.productId = productId;
+                freightConsumption.amountKg = (double)amountKg;
+                freightConsumption.amountM3 = (double)yukHacim;
+                freightConsumption.transportationDays = (double)seyahatSuresi;
+                freightConsumption.transportationDistance = (double)distance;
+
+                if (kyotoKapsaminda == 0)
+                    freightConsumption.inKyoto = false;
+                else if (kyotoKapsaminda == 1)
+                    freightConsumption.inKyoto = true;
+
+                freightConsumption.carbonAmount = carbonAmount;
+                freightConsumption.billDate = billDate;
+                freightConsumption.insertedDate = DateTime.Now;
+                freightConsumption.plate = plate;
+
+                context.SubmitChanges();
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+            }
+        }
+
+        internal int getGroupId(int productId)
+        {
+            var products = from p in context.Products
+                           where p.productId == productId
+                           select new { p.groupId };
+
+            var x = products.Single();
+
+            return x.groupId;
+        }
+
+        internal Object getProductsFreight(int grupNo)
+        {
+            if (grupNo == 0)
+            {
+                var items = from p in context.Products
+                            where p.groupId == 10
+                            select new { p.productId, p.productName };
+                return items.ToList();
+            }
+            else if (grupNo == 1)
+            {
+                var items = from p in context.Products
+                            where p.groupId == 15
+                            select new { p.productId, p.productName };
+                return items.ToList();
+            }
+            else if (grupNo == 2)
+            {
+                var items = from p in context.Products
+                            where p.groupId == 11 || p.groupId == 12 || p.groupId == 13 || p.groupId == 14
+                            select new { p.productId, p.productName };
+                return items.ToList();
+            }
+            else
+            {
+                var items = from p in context.Products
+                            where p.groupId == 16
+                            select new { p.productId, p.productName };
+                return items.ToList();
+            }
+        }
+
+        internal Object getPeopleTransportationConsumptionsForReport()
+        {
+            var query = from p in context.PeopleTransportationConsumptions
+                        select new
+                        {
+                            p.recordId,
+                            p.distanceKm,
+                            p.billDate,
+                            p.carbonAmount
+                        };
+            return query;
+        }
+
+        internal Object getNakliyeConsumptionsForReport()
+        {
+            var query = from p in context.FreightConsumptions
+                        select new
+                        {
+                            p.recordId,
+                            p.amountKg,
+                            p.transportationDistance,
+                            p.transportationDays,
+                            p.billDate,
+                            p.carbonAmount
+                        };
+            return query;
+        }
+    }
+}
