@@ -152,9 +152,6 @@ namespace CarbonMeter
             comboBox40.SelectedValue = selectedRow.Cells["unitName"].Value;
             textBox20.Text = selectedRow.Cells["amount"].Value.ToString();
             textBox100.Text = "" + Math.Round(Double.Parse(selectedRow.Cells["carbonAmount"].Value.ToString()),2);
-            // Recalculates from the loaded amount, replacing the stored carbon value whenever
-            // parsing succeeds.
-            button50_Click(sender,e);
             checkBox40.Checked = (bool)selectedRow.Cells["inProcess"].Value;
             dateTimePicker20.Value = (DateTime)selectedRow.Cells["billDate"].Value;
             if (selectedRow.Cells["averageEfficiency"].Value != null)
@@ -167,6 +164,9 @@ namespace CarbonMeter
                 checkBox30.Checked = false;
                 numericUpDown20.Value = 1;
             }
+            // Recalculates from the loaded amount with the record's factor set and efficiency,
+            // replacing the stored carbon value whenever parsing succeeds.
+            button50_Click(sender,e);
             
             // This caption switches the save button into update mode.
             button60.Text = "GÜNCELLE";
