@@ -193,7 +193,24 @@ namespace CarbonMeter
             }
             else if (title.Equals("Hafta"))
             {
-
+                // Week n of a year runs from its day 7n + 1; that first day is worked out once the
+                // totals are read.
+                var query = context.FossilFuelConsumptions.GroupBy(e => new { Year = e.billDate.Year, Week = (e.billDate.DayOfYear - 1) / 7 })
+                        .Select(g => new
+                        {
+                            g.Key.Year,
+                            g.Key.Week,
+                            amount = g.Sum(a => a.amount),
+                            carbonAmount = g.Sum(a => a.carbonAmount)
+                        })
+                        .AsEnumerable()
+                        .Select(g => new
+                        {
+                            billDate = new DateTime(g.Year, 1, 1).AddDays(g.Week * 7),
+                            g.amount,
+                            g.carbonAmount
+                        });
+                return query.ToList();
             }
             else if (title.Equals("Gün"))
             {

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace CarbonMeter
+{
+    public class LicensingManagerForm : Form
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+
+namespace CarbonMeter
+{
+    public partial class MainForm : Form
+    {
+        /// <summary>
+        /// The logged-in user, set by the login form; every consumption is recorded under it.
+        /// </summary>
+        public static User user;
+
+        public MainForm()
+        {
+            InitializeComponent();
+            label10.Text = "Kullanıcı : " + user.name + " " + user.surname;
+        }
+
+        private void button10_Click(object sender, EventArgs e) //fossil fuel
+        {
+            new FossilFuelConsumptionForm().Show();
+        }
+    }
+}
