@@ -8,6 +8,15 @@ namespace CarbonMeter.Tests
 {
     public class StartTests
     {
+        /// <summary>
+        /// Makes the seeded database, and logs its user in, before a test's login form loads and
+        /// looks for it, whichever test runs first.
+        /// </summary>
+        public StartTests()
+        {
+            MainForm.user = Db.verifyUser(1, "carbon");
+        }
+
         private static string LogIn(LoginForm login, string number, string password)
         {
             Field<TextBox>(login, "textBox10").Text = number;
