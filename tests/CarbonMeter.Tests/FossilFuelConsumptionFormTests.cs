@@ -17,7 +17,7 @@ namespace CarbonMeter.Tests
         /// </summary>
         public FossilFuelConsumptionFormTests()
         {
-            MainForm.user = Db.verifyUser(1, "carbon");
+            LogInSeededUser();
             main = new MainForm();
             main.Show();
             Field<Button>(main, "button10").PerformClick();

@@ -14,7 +14,7 @@ namespace CarbonMeter.Tests
         /// </summary>
         public StartTests()
         {
-            MainForm.user = Db.verifyUser(1, "carbon");
+            LogInSeededUser();
         }
 
         private static string LogIn(LoginForm login, string number, string password)

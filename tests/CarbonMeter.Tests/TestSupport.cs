@@ -41,7 +41,15 @@ namespace CarbonMeter.Tests
                 command.Parameters.Add(new SqliteParameter("@surname", "Kullanıcı"));
                 command.ExecuteNonQuery();
             }
-            MainForm.user = Database.getInstance().verifyUser(1, "carbon");
+            LogInSeededUser();
+        }
+
+        /// <summary>
+        /// Logs in the seeded user as the login form would; the first call also makes the database.
+        /// </summary>
+        public static void LogInSeededUser()
+        {
+            MainForm.user = Db.verifyUser(1, "carbon");
         }
 
         public static Database Db
