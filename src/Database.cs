@@ -27,7 +27,7 @@ namespace CarbonMeter
         internal User verifyUser(int userid, string password)
         {
             var users = from e in context.Users
-                        where e.userId == userid && e.active == true && e.password.ToLower().Equals(password.ToLower())
+                        where e.userId == userid && e.active == true && e.password.Equals(password)
                         select new { e.role, e.name, e.surname, e.email };
             foreach (var item in users)
             {
@@ -162,7 +162,7 @@ namespace CarbonMeter
         internal Object getFossilFuelConsumptionByUserRecordAndTime(int userId, DateTime dateTime)
         {
             var records = from p in context.FossilFuelConsumptions
-                          where p.userId == userId && p.insertedDate.Value.DayOfYear == dateTime.DayOfYear
+                          where p.userId == userId && p.insertedDate.Value.DayOfYear == dateTime.DayOfYear && p.insertedDate.Value.Year == dateTime.Year
                           select new { p.recordId, p.productId, p.unitName, p.amount, p.averageEfficiency, p.carbonAmount, p.billDate, p.inProcess, p.insertedDate };
             return records;
         }
@@ -297,7 +297,7 @@ namespace CarbonMeter
         internal Object getPeopleTransportationConsumptionByUserRecordAndTime(int userId, DateTime dateTime)
         {
             var records = from p in context.PeopleTransportationConsumptions
-                          where p.userId == userId && p.insertedDate.DayOfYear == dateTime.DayOfYear
+                          where p.userId == userId && p.insertedDate.DayOfYear == dateTime.DayOfYear && p.insertedDate.Year == dateTime.Year
                           select new { p.recordId, p.userId, p.productId, p.carbonAmount, p.billDate, p.distanceKm, p.inKyoto, p.insertedDate };
             return records;
         }
@@ -305,7 +305,7 @@ namespace CarbonMeter
         internal Object getRoadFreightConsumptionByUserAndTime(int userId, DateTime dateTime)
         {
             var records = from p in context.RoadFreightConsumptions
-                          where p.userId == userId && p.insertedDate.DayOfYear == dateTime.DayOfYear
+                          where p.userId == userId && p.insertedDate.DayOfYear == dateTime.DayOfYear && p.insertedDate.Year == dateTime.Year
                           select new { p.plate, p.recordId, p.userId, p.distanceKm, p.carbonAmount, p.billDate, p.insertedDate };
             return records;
         }
@@ -315,7 +315,7 @@ namespace CarbonMeter
             if (groupId == 1)
             {
                 var records = from p in context.FreightConsumptions
-                              where p.userId == userId && p.insertedDate.DayOfYear == dateTime.DayOfYear && p.Product.groupId == 15
+                              where p.userId == userId && p.insertedDate.DayOfYear == dateTime.DayOfYear && p.insertedDate.Year == dateTime.Year && p.Product.groupId == 15
                               select new
                               {
                                   p.plate,
@@ -335,7 +335,7 @@ namespace CarbonMeter
             else if (groupId == 2)
             {
                 var records = from p in context.FreightConsumptions
-                              where p.userId == userId && p.insertedDate.DayOfYear == dateTime.DayOfYear && (p.Product.groupId == 11 || p.Product.groupId == 12 || p.Product.groupId == 13 || p.Product.groupId == 14)
+                              where p.userId == userId && p.insertedDate.DayOfYear == dateTime.DayOfYear && p.insertedDate.Year == dateTime.Year && (p.Product.groupId == 11 || p.Product.groupId == 12 || p.Product.groupId == 13 || p.Product.groupId == 14)
                               select new
                               {
                                   p.plate,
@@ -355,7 +355,7 @@ namespace CarbonMeter
             else
             {
                 var records = from p in context.FreightConsumptions
-                              where p.userId == userId && p.insertedDate.DayOfYear == dateTime.DayOfYear && p.Product.groupId == 16
+                              where p.userId == userId && p.insertedDate.DayOfYear == dateTime.DayOfYear && p.insertedDate.Year == dateTime.Year && p.Product.groupId == 16
                               select new
                               {
                                   p.plate,
@@ -507,9 +507,9 @@ namespace CarbonMeter
                 freightConsumption.userId = MainForm.user.userId;
                 freightConsumption.productId = productId;
                 freightConsumption.amountKg = (double)amountKg;
-                freightConsumption.amountM3 = (double)yukHacim;
-                freightConsumption.transportationDays = (double)seyahatSuresi;
-                freightConsumption.transportationDistance = (double)distance;
+                freightConsumption.amountM3 = yukHacim != -1 ? (double?)yukHacim : null;
+                freightConsumption.transportationDays = seyahatSuresi != -1 ? (double?)seyahatSuresi : null;
+                freightConsumption.transportationDistance = distance != -1 ? (double?)distance : null;
 
                 if (kyotoKapsaminda == 0)
                     freightConsumption.inKyoto = false;

@@ -175,8 +175,8 @@ namespace CarbonMeter
 
         /// <summary>
         /// The caption is the mode: "KAYDET" inserts, and anything else updates the record
-        /// currently selected in the grid. Efficiency is stored as -1 when electricity generation
-        /// is off. On failure the form keeps its values and mode.
+        /// currently selected in the grid. Efficiency is passed as -1, which is stored as null, when
+        /// electricity generation is off. On failure the form keeps its values and mode.
         /// </summary>
         private void button60_Click(object sender, EventArgs e) //save
         {

@@ -7,13 +7,20 @@ namespace CarbonMeter.Tests
 {
     public class DatabaseTests
     {
+        /// <summary>
+        /// Today's day of the year four years back, where leap years line up; no record was
+        /// inserted then.
+        /// </summary>
+        private static readonly DateTime SameDayYearsAgo = DateTime.Now.AddYears(-4);
+
         [Fact]
-        public void LoginTakesOnlyAnActiveUserWithItsPasswordInAnyCase()
+        public void LoginTakesOnlyAnActiveUserWithItsExactPassword()
         {
             Assert.True(Db.DatabaseExists());
-            User user = Db.verifyUser(1, "CARBON");
+            User user = Db.verifyUser(1, "carbon");
             Assert.Equal("Ayşe", user.name);
             Assert.Equal("Yılmaz", user.surname);
+            Assert.Null(Db.verifyUser(1, "CARBON"));
             Assert.Null(Db.verifyUser(1, "wrong"));
             Assert.Null(Db.verifyUser(2, "eski"));
             Assert.Null(Db.verifyUser(99, "carbon"));
@@ -39,6 +46,7 @@ namespace CarbonMeter.Tests
             Db.addFossilFuelConsumption(2, new DateTime(2026, 3, 1), true, -1, "litre", 100, 73);
             object[] rows = Rows(Db.getFossilFuelConsumptionByUserRecordAndTime(1, DateTime.Now));
             Assert.Equal(before + 1, rows.Length);
+            Assert.Empty(Rows(Db.getFossilFuelConsumptionByUserRecordAndTime(1, SameDayYearsAgo)));
             object added = rows.Last();
             Assert.Null(Prop(added, "averageEfficiency"));
             Assert.Equal(73.0, Prop(added, "carbonAmount"));
@@ -85,6 +93,7 @@ namespace CarbonMeter.Tests
             Db.addPeopleTransportationConsumption(3, 100, 1, 4.4f, new DateTime(2026, 2, 2));
             object[] today = Rows(Db.getPeopleTransportationConsumptionByUserRecordAndTime(1, DateTime.Now));
             Assert.Equal(new object[] { false, true }, today.Skip(today.Length - 2).Select(r => Prop(r, "inKyoto")));
+            Assert.Empty(Rows(Db.getPeopleTransportationConsumptionByUserRecordAndTime(1, SameDayYearsAgo)));
             Assert.Contains(Rows(Db.getPeopleTransportationConsumptionsForReport()), r => (double)Prop(r, "distanceKm") == 250 && (double)Prop(r, "carbonAmount") == 11);
         }
 
@@ -96,6 +105,7 @@ namespace CarbonMeter.Tests
             Db.addRoadFreightConsumption(4, 500, 150, new DateTime(2026, 4, 1), "35 ABC 123");
             object added = Rows(Db.getRoadFreightConsumptionByUserAndTime(1, DateTime.Now)).Last();
             Assert.Equal("35 ABC 123", Prop(added, "plate"));
+            Assert.Empty(Rows(Db.getRoadFreightConsumptionByUserAndTime(1, SameDayYearsAgo)));
 
             Db.updateRoadFreightConsumption((int)Prop(added, "recordId"), 4, 600, 180, new DateTime(2026, 4, 2), "35 ABC 124");
             object updated = Rows(Db.getRoadFreightConsumptionByUserAndTime(1, DateTime.Now)).Last();
@@ -121,9 +131,11 @@ namespace CarbonMeter.Tests
             Assert.Equal("IMO 1234567", Prop(sea, "plate"));
             Assert.Null(Prop(sea, "inKyoto"));
             Assert.Equal("TCDD 1", Prop(Rows(Db.getFreightConsumptionByUserAndTime(1, 3, DateTime.Now)).Last(), "plate"));
+            Assert.Empty(Rows(Db.getFreightConsumptionByUserAndTime(1, 2, SameDayYearsAgo)));
 
-            Db.updateFreightConsumption((int)Prop(sea, "recordId"), 5, 25000, 600, 14, 9000, 0, 1300, new DateTime(2026, 5, 4), "IMO 7654321");
+            Db.updateFreightConsumption((int)Prop(sea, "recordId"), 5, 25000, -1, 14, 9000, 0, 1300, new DateTime(2026, 5, 4), "IMO 7654321");
             object updated = Rows(Db.getFreightConsumptionByUserAndTime(1, 2, DateTime.Now)).Last();
+            Assert.Null(Prop(updated, "amountM3"));
             Assert.Equal(9000.0, Prop(updated, "transportationDistance"));
             Assert.Equal(false, Prop(updated, "inKyoto"));
             Assert.Contains(Rows(Db.getNakliyeConsumptionsForReport()), r => (double)Prop(r, "amountKg") == 25000 && (double)Prop(r, "carbonAmount") == 1300);
