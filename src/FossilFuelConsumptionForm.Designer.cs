@@ -29,36 +29,36 @@ namespace CarbonMeter
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FossilFuelConsumptionForm));
-            this.button80 = new System.Windows.Forms.Button();
-            this.button70 = new System.Windows.Forms.Button();
-            this.label200 = new System.Windows.Forms.Label();
-            this.button60 = new System.Windows.Forms.Button();
-            this.button50 = new System.Windows.Forms.Button();
-            this.textBox70 = new System.Windows.Forms.TextBox();
+            this.changeButton = new System.Windows.Forms.Button();
+            this.cleanButton = new System.Windows.Forms.Button();
+            this.emissionPerUnitLabel = new System.Windows.Forms.Label();
+            this.saveButton = new System.Windows.Forms.Button();
+            this.calculateButton = new System.Windows.Forms.Button();
+            this.emissionPerUnitTextBox = new System.Windows.Forms.TextBox();
             this.groupBox10 = new System.Windows.Forms.GroupBox();
-            this.textBox50 = new System.Windows.Forms.TextBox();
+            this.co2TextBox = new System.Windows.Forms.TextBox();
             this.groupBox90 = new System.Windows.Forms.GroupBox();
             this.label180 = new System.Windows.Forms.Label();
-            this.textBox100 = new System.Windows.Forms.TextBox();
-            this.label170 = new System.Windows.Forms.Label();
-            this.checkBox40 = new System.Windows.Forms.CheckBox();
+            this.carbonTextBox = new System.Windows.Forms.TextBox();
+            this.carbonLabel = new System.Windows.Forms.Label();
+            this.inProcessCheckBox = new System.Windows.Forms.CheckBox();
             this.label150 = new System.Windows.Forms.Label();
-            this.numericUpDown20 = new System.Windows.Forms.NumericUpDown();
+            this.efficiencyNumericUpDown = new System.Windows.Forms.NumericUpDown();
             this.label110 = new System.Windows.Forms.Label();
             this.label130 = new System.Windows.Forms.Label();
             this.groupBox70 = new System.Windows.Forms.GroupBox();
-            this.comboBox30 = new System.Windows.Forms.ComboBox();
+            this.productComboBox = new System.Windows.Forms.ComboBox();
             this.label120 = new System.Windows.Forms.Label();
             this.groupBox60 = new System.Windows.Forms.GroupBox();
-            this.checkBox30 = new System.Windows.Forms.CheckBox();
+            this.electricityCheckBox = new System.Windows.Forms.CheckBox();
             this.label100 = new System.Windows.Forms.Label();
             this.groupBox80 = new System.Windows.Forms.GroupBox();
-            this.dateTimePicker20 = new System.Windows.Forms.DateTimePicker();
-            this.comboBox40 = new System.Windows.Forms.ComboBox();
+            this.billDateTimePicker = new System.Windows.Forms.DateTimePicker();
+            this.unitComboBox = new System.Windows.Forms.ComboBox();
             this.label160 = new System.Windows.Forms.Label();
-            this.textBox20 = new System.Windows.Forms.TextBox();
+            this.amountTextBox = new System.Windows.Forms.TextBox();
             this.label140 = new System.Windows.Forms.Label();
-            this.dataGridView20 = new CarbonMeter.CustomDataGridView();
+            this.consumptionsDataGridView = new CarbonMeter.CustomDataGridView();
             this.recordId = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.userId = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.productId = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -71,74 +71,74 @@ namespace CarbonMeter
             this.insertedDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.groupBox10.SuspendLayout();
             this.groupBox90.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.efficiencyNumericUpDown)).BeginInit();
             this.groupBox70.SuspendLayout();
             this.groupBox60.SuspendLayout();
             this.groupBox80.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.consumptionsDataGridView)).BeginInit();
             this.SuspendLayout();
             // 
-            // button80
+            // changeButton
             // 
-            this.button80.Location = new System.Drawing.Point(738, 281);
-            this.button80.Name = "button80";
-            this.button80.Size = new System.Drawing.Size(100, 40);
-            this.button80.TabIndex = 18;
-            this.button80.Text = "DEĞİŞTİR";
-            this.button80.UseVisualStyleBackColor = true;
-            this.button80.Click += new System.EventHandler(this.button80_Click);
+            this.changeButton.Location = new System.Drawing.Point(738, 281);
+            this.changeButton.Name = "changeButton";
+            this.changeButton.Size = new System.Drawing.Size(100, 40);
+            this.changeButton.TabIndex = 18;
+            this.changeButton.Text = "DEĞİŞTİR";
+            this.changeButton.UseVisualStyleBackColor = true;
+            this.changeButton.Click += new System.EventHandler(this.changeButton_Click);
             // 
-            // button70
+            // cleanButton
             // 
-            this.button70.Location = new System.Drawing.Point(279, 281);
-            this.button70.Name = "button70";
-            this.button70.Size = new System.Drawing.Size(100, 40);
-            this.button70.TabIndex = 17;
-            this.button70.Text = "TEMIZLE";
-            this.button70.UseVisualStyleBackColor = true;
-            this.button70.Click += new System.EventHandler(this.button70_Click);
+            this.cleanButton.Location = new System.Drawing.Point(279, 281);
+            this.cleanButton.Name = "cleanButton";
+            this.cleanButton.Size = new System.Drawing.Size(100, 40);
+            this.cleanButton.TabIndex = 17;
+            this.cleanButton.Text = "TEMIZLE";
+            this.cleanButton.UseVisualStyleBackColor = true;
+            this.cleanButton.Click += new System.EventHandler(this.cleanButton_Click);
             // 
-            // label200
+            // emissionPerUnitLabel
             // 
-            this.label200.AutoSize = true;
-            this.label200.Location = new System.Drawing.Point(6, 52);
-            this.label200.Name = "label200";
-            this.label200.Size = new System.Drawing.Size(47, 13);
-            this.label200.TabIndex = 0;
-            this.label200.Text = "Karbon :";
+            this.emissionPerUnitLabel.AutoSize = true;
+            this.emissionPerUnitLabel.Location = new System.Drawing.Point(6, 52);
+            this.emissionPerUnitLabel.Name = "emissionPerUnitLabel";
+            this.emissionPerUnitLabel.Size = new System.Drawing.Size(47, 13);
+            this.emissionPerUnitLabel.TabIndex = 0;
+            this.emissionPerUnitLabel.Text = "Karbon :";
             // 
-            // button60
+            // saveButton
             // 
-            this.button60.Location = new System.Drawing.Point(151, 281);
-            this.button60.Name = "button60";
-            this.button60.Size = new System.Drawing.Size(100, 40);
-            this.button60.TabIndex = 16;
-            this.button60.Text = "KAYDET";
-            this.button60.UseVisualStyleBackColor = true;
-            this.button60.Click += new System.EventHandler(this.button60_Click);
+            this.saveButton.Location = new System.Drawing.Point(151, 281);
+            this.saveButton.Name = "saveButton";
+            this.saveButton.Size = new System.Drawing.Size(100, 40);
+            this.saveButton.TabIndex = 16;
+            this.saveButton.Text = "KAYDET";
+            this.saveButton.UseVisualStyleBackColor = true;
+            this.saveButton.Click += new System.EventHandler(this.saveButton_Click);
             // 
-            // button50
+            // calculateButton
             // 
-            this.button50.Location = new System.Drawing.Point(12, 281);
-            this.button50.Name = "button50";
-            this.button50.Size = new System.Drawing.Size(100, 40);
-            this.button50.TabIndex = 15;
-            this.button50.Text = "HESAPLA";
-            this.button50.UseVisualStyleBackColor = true;
-            this.button50.Click += new System.EventHandler(this.button50_Click);
+            this.calculateButton.Location = new System.Drawing.Point(12, 281);
+            this.calculateButton.Name = "calculateButton";
+            this.calculateButton.Size = new System.Drawing.Size(100, 40);
+            this.calculateButton.TabIndex = 15;
+            this.calculateButton.Text = "HESAPLA";
+            this.calculateButton.UseVisualStyleBackColor = true;
+            this.calculateButton.Click += new System.EventHandler(this.calculateButton_Click);
             // 
-            // textBox70
+            // emissionPerUnitTextBox
             // 
-            this.textBox70.Location = new System.Drawing.Point(98, 45);
-            this.textBox70.Name = "textBox70";
-            this.textBox70.ReadOnly = true;
-            this.textBox70.Size = new System.Drawing.Size(153, 20);
-            this.textBox70.TabIndex = 1;
+            this.emissionPerUnitTextBox.Location = new System.Drawing.Point(98, 45);
+            this.emissionPerUnitTextBox.Name = "emissionPerUnitTextBox";
+            this.emissionPerUnitTextBox.ReadOnly = true;
+            this.emissionPerUnitTextBox.Size = new System.Drawing.Size(153, 20);
+            this.emissionPerUnitTextBox.TabIndex = 1;
             // 
             // groupBox10
             // 
-            this.groupBox10.Controls.Add(this.textBox70);
-            this.groupBox10.Controls.Add(this.label200);
+            this.groupBox10.Controls.Add(this.emissionPerUnitTextBox);
+            this.groupBox10.Controls.Add(this.emissionPerUnitLabel);
             this.groupBox10.Location = new System.Drawing.Point(576, 180);
             this.groupBox10.Name = "groupBox10";
             this.groupBox10.Size = new System.Drawing.Size(262, 95);
@@ -146,20 +146,20 @@ namespace CarbonMeter
             this.groupBox10.TabStop = false;
             this.groupBox10.Text = "Birim Başına Salım Miktarı";
             // 
-            // textBox50
+            // co2TextBox
             // 
-            this.textBox50.Location = new System.Drawing.Point(98, 82);
-            this.textBox50.Name = "textBox50";
-            this.textBox50.ReadOnly = true;
-            this.textBox50.Size = new System.Drawing.Size(153, 20);
-            this.textBox50.TabIndex = 3;
+            this.co2TextBox.Location = new System.Drawing.Point(98, 82);
+            this.co2TextBox.Name = "co2TextBox";
+            this.co2TextBox.ReadOnly = true;
+            this.co2TextBox.Size = new System.Drawing.Size(153, 20);
+            this.co2TextBox.TabIndex = 3;
             // 
             // groupBox90
             // 
-            this.groupBox90.Controls.Add(this.textBox50);
+            this.groupBox90.Controls.Add(this.co2TextBox);
             this.groupBox90.Controls.Add(this.label180);
-            this.groupBox90.Controls.Add(this.textBox100);
-            this.groupBox90.Controls.Add(this.label170);
+            this.groupBox90.Controls.Add(this.carbonTextBox);
+            this.groupBox90.Controls.Add(this.carbonLabel);
             this.groupBox90.Location = new System.Drawing.Point(576, 12);
             this.groupBox90.Name = "groupBox90";
             this.groupBox90.Size = new System.Drawing.Size(262, 134);
@@ -176,32 +176,32 @@ namespace CarbonMeter
             this.label180.TabIndex = 2;
             this.label180.Text = "Karbondioksit :";
             // 
-            // textBox100
+            // carbonTextBox
             // 
-            this.textBox100.Location = new System.Drawing.Point(98, 30);
-            this.textBox100.Name = "textBox100";
-            this.textBox100.ReadOnly = true;
-            this.textBox100.Size = new System.Drawing.Size(153, 20);
-            this.textBox100.TabIndex = 1;
+            this.carbonTextBox.Location = new System.Drawing.Point(98, 30);
+            this.carbonTextBox.Name = "carbonTextBox";
+            this.carbonTextBox.ReadOnly = true;
+            this.carbonTextBox.Size = new System.Drawing.Size(153, 20);
+            this.carbonTextBox.TabIndex = 1;
             // 
-            // label170
+            // carbonLabel
             // 
-            this.label170.AutoSize = true;
-            this.label170.Location = new System.Drawing.Point(6, 34);
-            this.label170.Name = "label170";
-            this.label170.Size = new System.Drawing.Size(47, 13);
-            this.label170.TabIndex = 0;
-            this.label170.Text = "Karbon :";
+            this.carbonLabel.AutoSize = true;
+            this.carbonLabel.Location = new System.Drawing.Point(6, 34);
+            this.carbonLabel.Name = "carbonLabel";
+            this.carbonLabel.Size = new System.Drawing.Size(47, 13);
+            this.carbonLabel.TabIndex = 0;
+            this.carbonLabel.Text = "Karbon :";
             // 
-            // checkBox40
+            // inProcessCheckBox
             // 
-            this.checkBox40.AutoSize = true;
-            this.checkBox40.Location = new System.Drawing.Point(492, 38);
-            this.checkBox40.Name = "checkBox40";
-            this.checkBox40.Size = new System.Drawing.Size(15, 14);
-            this.checkBox40.TabIndex = 4;
-            this.checkBox40.UseVisualStyleBackColor = true;
-            this.checkBox40.CheckedChanged += new System.EventHandler(this.checkBox40_CheckedChanged);
+            this.inProcessCheckBox.AutoSize = true;
+            this.inProcessCheckBox.Location = new System.Drawing.Point(492, 38);
+            this.inProcessCheckBox.Name = "inProcessCheckBox";
+            this.inProcessCheckBox.Size = new System.Drawing.Size(15, 14);
+            this.inProcessCheckBox.TabIndex = 4;
+            this.inProcessCheckBox.UseVisualStyleBackColor = true;
+            this.inProcessCheckBox.CheckedChanged += new System.EventHandler(this.inProcessCheckBox_CheckedChanged);
             // 
             // label150
             // 
@@ -212,18 +212,18 @@ namespace CarbonMeter
             this.label150.TabIndex = 1;
             this.label150.Text = "Miktar :";
             // 
-            // numericUpDown20
+            // efficiencyNumericUpDown
             // 
-            this.numericUpDown20.Location = new System.Drawing.Point(417, 27);
-            this.numericUpDown20.Minimum = new decimal(new int[] {
+            this.efficiencyNumericUpDown.Location = new System.Drawing.Point(417, 27);
+            this.efficiencyNumericUpDown.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.numericUpDown20.Name = "numericUpDown20";
-            this.numericUpDown20.Size = new System.Drawing.Size(90, 20);
-            this.numericUpDown20.TabIndex = 3;
-            this.numericUpDown20.Value = new decimal(new int[] {
+            this.efficiencyNumericUpDown.Name = "efficiencyNumericUpDown";
+            this.efficiencyNumericUpDown.Size = new System.Drawing.Size(90, 20);
+            this.efficiencyNumericUpDown.TabIndex = 3;
+            this.efficiencyNumericUpDown.Value = new decimal(new int[] {
             1,
             0,
             0,
@@ -249,9 +249,9 @@ namespace CarbonMeter
             // 
             // groupBox70
             // 
-            this.groupBox70.Controls.Add(this.checkBox40);
+            this.groupBox70.Controls.Add(this.inProcessCheckBox);
             this.groupBox70.Controls.Add(this.label130);
-            this.groupBox70.Controls.Add(this.comboBox30);
+            this.groupBox70.Controls.Add(this.productComboBox);
             this.groupBox70.Controls.Add(this.label120);
             this.groupBox70.Location = new System.Drawing.Point(12, 94);
             this.groupBox70.Name = "groupBox70";
@@ -260,15 +260,15 @@ namespace CarbonMeter
             this.groupBox70.TabStop = false;
             this.groupBox70.Text = "Kullanılan Ürün";
             // 
-            // comboBox30
+            // productComboBox
             // 
-            this.comboBox30.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox30.FormattingEnabled = true;
-            this.comboBox30.Location = new System.Drawing.Point(69, 30);
-            this.comboBox30.Name = "comboBox30";
-            this.comboBox30.Size = new System.Drawing.Size(257, 21);
-            this.comboBox30.TabIndex = 2;
-            this.comboBox30.SelectedIndexChanged += new System.EventHandler(this.comboBox30_SelectedIndexChanged);
+            this.productComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.productComboBox.FormattingEnabled = true;
+            this.productComboBox.Location = new System.Drawing.Point(69, 30);
+            this.productComboBox.Name = "productComboBox";
+            this.productComboBox.Size = new System.Drawing.Size(257, 21);
+            this.productComboBox.TabIndex = 2;
+            this.productComboBox.SelectedIndexChanged += new System.EventHandler(this.productComboBox_SelectedIndexChanged);
             // 
             // label120
             // 
@@ -281,9 +281,9 @@ namespace CarbonMeter
             // 
             // groupBox60
             // 
-            this.groupBox60.Controls.Add(this.numericUpDown20);
+            this.groupBox60.Controls.Add(this.efficiencyNumericUpDown);
             this.groupBox60.Controls.Add(this.label110);
-            this.groupBox60.Controls.Add(this.checkBox30);
+            this.groupBox60.Controls.Add(this.electricityCheckBox);
             this.groupBox60.Controls.Add(this.label100);
             this.groupBox60.Location = new System.Drawing.Point(12, 12);
             this.groupBox60.Name = "groupBox60";
@@ -292,15 +292,15 @@ namespace CarbonMeter
             this.groupBox60.TabStop = false;
             this.groupBox60.Text = "Elektrik Üretimi";
             // 
-            // checkBox30
+            // electricityCheckBox
             // 
-            this.checkBox30.AutoSize = true;
-            this.checkBox30.Location = new System.Drawing.Point(123, 33);
-            this.checkBox30.Name = "checkBox30";
-            this.checkBox30.Size = new System.Drawing.Size(15, 14);
-            this.checkBox30.TabIndex = 1;
-            this.checkBox30.UseVisualStyleBackColor = true;
-            this.checkBox30.CheckedChanged += new System.EventHandler(this.checkBox30_CheckedChanged);
+            this.electricityCheckBox.AutoSize = true;
+            this.electricityCheckBox.Location = new System.Drawing.Point(123, 33);
+            this.electricityCheckBox.Name = "electricityCheckBox";
+            this.electricityCheckBox.Size = new System.Drawing.Size(15, 14);
+            this.electricityCheckBox.TabIndex = 1;
+            this.electricityCheckBox.UseVisualStyleBackColor = true;
+            this.electricityCheckBox.CheckedChanged += new System.EventHandler(this.electricityCheckBox_CheckedChanged);
             // 
             // label100
             // 
@@ -313,10 +313,10 @@ namespace CarbonMeter
             // 
             // groupBox80
             // 
-            this.groupBox80.Controls.Add(this.dateTimePicker20);
-            this.groupBox80.Controls.Add(this.comboBox40);
+            this.groupBox80.Controls.Add(this.billDateTimePicker);
+            this.groupBox80.Controls.Add(this.unitComboBox);
             this.groupBox80.Controls.Add(this.label160);
-            this.groupBox80.Controls.Add(this.textBox20);
+            this.groupBox80.Controls.Add(this.amountTextBox);
             this.groupBox80.Controls.Add(this.label140);
             this.groupBox80.Controls.Add(this.label150);
             this.groupBox80.Location = new System.Drawing.Point(12, 179);
@@ -326,22 +326,22 @@ namespace CarbonMeter
             this.groupBox80.TabStop = false;
             this.groupBox80.Text = "Kullanılan Miktarı";
             // 
-            // dateTimePicker20
+            // billDateTimePicker
             // 
-            this.dateTimePicker20.Location = new System.Drawing.Point(328, 50);
-            this.dateTimePicker20.Name = "dateTimePicker20";
-            this.dateTimePicker20.Size = new System.Drawing.Size(200, 20);
-            this.dateTimePicker20.TabIndex = 8;
+            this.billDateTimePicker.Location = new System.Drawing.Point(328, 50);
+            this.billDateTimePicker.Name = "billDateTimePicker";
+            this.billDateTimePicker.Size = new System.Drawing.Size(200, 20);
+            this.billDateTimePicker.TabIndex = 8;
             // 
-            // comboBox40
+            // unitComboBox
             // 
-            this.comboBox40.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox40.FormattingEnabled = true;
-            this.comboBox40.Location = new System.Drawing.Point(184, 49);
-            this.comboBox40.Name = "comboBox40";
-            this.comboBox40.Size = new System.Drawing.Size(121, 21);
-            this.comboBox40.TabIndex = 7;
-            this.comboBox40.SelectedIndexChanged += new System.EventHandler(this.comboBox40_SelectedIndexChanged);
+            this.unitComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.unitComboBox.FormattingEnabled = true;
+            this.unitComboBox.Location = new System.Drawing.Point(184, 49);
+            this.unitComboBox.Name = "unitComboBox";
+            this.unitComboBox.Size = new System.Drawing.Size(121, 21);
+            this.unitComboBox.TabIndex = 7;
+            this.unitComboBox.SelectedIndexChanged += new System.EventHandler(this.unitComboBox_SelectedIndexChanged);
             // 
             // label160
             // 
@@ -352,12 +352,12 @@ namespace CarbonMeter
             this.label160.TabIndex = 6;
             this.label160.Text = "Birimi :";
             // 
-            // textBox20
+            // amountTextBox
             // 
-            this.textBox20.Location = new System.Drawing.Point(9, 50);
-            this.textBox20.Name = "textBox20";
-            this.textBox20.Size = new System.Drawing.Size(129, 20);
-            this.textBox20.TabIndex = 5;
+            this.amountTextBox.Location = new System.Drawing.Point(9, 50);
+            this.amountTextBox.Name = "amountTextBox";
+            this.amountTextBox.Size = new System.Drawing.Size(129, 20);
+            this.amountTextBox.TabIndex = 5;
             // 
             // label140
             // 
@@ -368,13 +368,13 @@ namespace CarbonMeter
             this.label140.TabIndex = 3;
             this.label140.Text = "Fatura Tarihi :";
             // 
-            // dataGridView20
+            // consumptionsDataGridView
             // 
-            this.dataGridView20.AllowUserToAddRows = false;
-            this.dataGridView20.AllowUserToDeleteRows = false;
-            this.dataGridView20.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dataGridView20.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridView20.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.consumptionsDataGridView.AllowUserToAddRows = false;
+            this.consumptionsDataGridView.AllowUserToDeleteRows = false;
+            this.consumptionsDataGridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.consumptionsDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.consumptionsDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.recordId,
             this.userId,
             this.productId,
@@ -385,13 +385,13 @@ namespace CarbonMeter
             this.inProcess,
             this.billDate,
             this.insertedDate});
-            this.dataGridView20.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.dataGridView20.Location = new System.Drawing.Point(0, 336);
-            this.dataGridView20.Name = "dataGridView20";
-            this.dataGridView20.ReadOnly = true;
-            this.dataGridView20.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView20.Size = new System.Drawing.Size(877, 268);
-            this.dataGridView20.TabIndex = 19;
+            this.consumptionsDataGridView.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.consumptionsDataGridView.Location = new System.Drawing.Point(0, 336);
+            this.consumptionsDataGridView.Name = "consumptionsDataGridView";
+            this.consumptionsDataGridView.ReadOnly = true;
+            this.consumptionsDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.consumptionsDataGridView.Size = new System.Drawing.Size(877, 268);
+            this.consumptionsDataGridView.TabIndex = 19;
             // 
             // recordId
             // 
@@ -474,11 +474,11 @@ namespace CarbonMeter
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(877, 604);
-            this.Controls.Add(this.dataGridView20);
-            this.Controls.Add(this.button80);
-            this.Controls.Add(this.button70);
-            this.Controls.Add(this.button60);
-            this.Controls.Add(this.button50);
+            this.Controls.Add(this.consumptionsDataGridView);
+            this.Controls.Add(this.changeButton);
+            this.Controls.Add(this.cleanButton);
+            this.Controls.Add(this.saveButton);
+            this.Controls.Add(this.calculateButton);
             this.Controls.Add(this.groupBox10);
             this.Controls.Add(this.groupBox90);
             this.Controls.Add(this.groupBox70);
@@ -488,53 +488,53 @@ namespace CarbonMeter
             this.Name = "FossilFuelConsumptionForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Fossil Fuel Tuketim Formu";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.FossilFuelConsumptionForm_Load);
             this.groupBox10.ResumeLayout(false);
             this.groupBox10.PerformLayout();
             this.groupBox90.ResumeLayout(false);
             this.groupBox90.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown20)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.efficiencyNumericUpDown)).EndInit();
             this.groupBox70.ResumeLayout(false);
             this.groupBox70.PerformLayout();
             this.groupBox60.ResumeLayout(false);
             this.groupBox60.PerformLayout();
             this.groupBox80.ResumeLayout(false);
             this.groupBox80.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView20)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.consumptionsDataGridView)).EndInit();
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private System.Windows.Forms.Button button80;
-        private System.Windows.Forms.Button button70;
-        private System.Windows.Forms.Label label200;
-        private System.Windows.Forms.Button button60;
-        private System.Windows.Forms.Button button50;
-        private System.Windows.Forms.TextBox textBox70;
+        private System.Windows.Forms.Button changeButton;
+        private System.Windows.Forms.Button cleanButton;
+        private System.Windows.Forms.Label emissionPerUnitLabel;
+        private System.Windows.Forms.Button saveButton;
+        private System.Windows.Forms.Button calculateButton;
+        private System.Windows.Forms.TextBox emissionPerUnitTextBox;
         private System.Windows.Forms.GroupBox groupBox10;
-        private System.Windows.Forms.TextBox textBox50;
+        private System.Windows.Forms.TextBox co2TextBox;
         private System.Windows.Forms.GroupBox groupBox90;
         private System.Windows.Forms.Label label180;
-        private System.Windows.Forms.TextBox textBox100;
-        private System.Windows.Forms.Label label170;
-        private System.Windows.Forms.CheckBox checkBox40;
+        private System.Windows.Forms.TextBox carbonTextBox;
+        private System.Windows.Forms.Label carbonLabel;
+        private System.Windows.Forms.CheckBox inProcessCheckBox;
         private System.Windows.Forms.Label label150;
-        private System.Windows.Forms.NumericUpDown numericUpDown20;
+        private System.Windows.Forms.NumericUpDown efficiencyNumericUpDown;
         private System.Windows.Forms.Label label110;
         private System.Windows.Forms.Label label130;
         private System.Windows.Forms.GroupBox groupBox70;
-        private System.Windows.Forms.ComboBox comboBox30;
+        private System.Windows.Forms.ComboBox productComboBox;
         private System.Windows.Forms.Label label120;
         private System.Windows.Forms.GroupBox groupBox60;
-        private System.Windows.Forms.CheckBox checkBox30;
+        private System.Windows.Forms.CheckBox electricityCheckBox;
         private System.Windows.Forms.Label label100;
         private System.Windows.Forms.GroupBox groupBox80;
-        private System.Windows.Forms.DateTimePicker dateTimePicker20;
-        private System.Windows.Forms.ComboBox comboBox40;
+        private System.Windows.Forms.DateTimePicker billDateTimePicker;
+        private System.Windows.Forms.ComboBox unitComboBox;
         private System.Windows.Forms.Label label160;
-        private System.Windows.Forms.TextBox textBox20;
+        private System.Windows.Forms.TextBox amountTextBox;
         private System.Windows.Forms.Label label140;
         private System.Windows.Forms.DataGridViewTextBoxColumn recordId;
         private System.Windows.Forms.DataGridViewTextBoxColumn userId;
@@ -546,6 +546,6 @@ namespace CarbonMeter
         private System.Windows.Forms.DataGridViewCheckBoxColumn inProcess;
         private System.Windows.Forms.DataGridViewTextBoxColumn billDate;
         private System.Windows.Forms.DataGridViewTextBoxColumn insertedDate;
-        private CarbonMeter.CustomDataGridView dataGridView20;
+        private CarbonMeter.CustomDataGridView consumptionsDataGridView;
     }
 }

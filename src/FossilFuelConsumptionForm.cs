@@ -28,42 +28,42 @@ namespace CarbonMeter
         {
             if (selectedConstant == null)
                 return;
-            if (checkBox40.Checked)
+            if (inProcessCheckBox.Checked)
             {
-                if (((String)comboBox40.SelectedValue).Equals("kWh"))
+                if (((String)unitComboBox.SelectedValue).Equals("kWh"))
                 {
-                    textBox70.Text = "" + Math.Round(selectedConstant.kwhIn, 2);
+                    emissionPerUnitTextBox.Text = "" + Math.Round(selectedConstant.kwhIn, 2);
                 }
-                else if (((String)comboBox40.SelectedValue).Equals("litre"))
+                else if (((String)unitComboBox.SelectedValue).Equals("litre"))
                 {
-                    textBox70.Text = "" + Math.Round(selectedConstant.litreIn.Value, 2);
+                    emissionPerUnitTextBox.Text = "" + Math.Round(selectedConstant.litreIn.Value, 2);
                 }
-                else if (((String)comboBox40.SelectedValue).Equals("ton"))
+                else if (((String)unitComboBox.SelectedValue).Equals("ton"))
                 {
-                    textBox70.Text = "" + Math.Round(selectedConstant.tonIn, 2);
+                    emissionPerUnitTextBox.Text = "" + Math.Round(selectedConstant.tonIn, 2);
                 }
-                else if (((String)comboBox40.SelectedValue).Equals("toe"))
+                else if (((String)unitComboBox.SelectedValue).Equals("toe"))
                 {
-                    textBox70.Text = "" + Math.Round(selectedConstant.toeIn, 2);
+                    emissionPerUnitTextBox.Text = "" + Math.Round(selectedConstant.toeIn, 2);
                 }
             }
             else
             {
-                if (((String)comboBox40.SelectedValue).Equals("kWh"))
+                if (((String)unitComboBox.SelectedValue).Equals("kWh"))
                 {
-                    textBox70.Text = "" + Math.Round(selectedConstant.kwhOut, 2);
+                    emissionPerUnitTextBox.Text = "" + Math.Round(selectedConstant.kwhOut, 2);
                 }
-                else if (((String)comboBox40.SelectedValue).Equals("litre"))
+                else if (((String)unitComboBox.SelectedValue).Equals("litre"))
                 {
-                    textBox70.Text = "" + Math.Round(selectedConstant.litreOut.Value, 2);
+                    emissionPerUnitTextBox.Text = "" + Math.Round(selectedConstant.litreOut.Value, 2);
                 }
-                else if (((String)comboBox40.SelectedValue).Equals("ton"))
+                else if (((String)unitComboBox.SelectedValue).Equals("ton"))
                 {
-                    textBox70.Text = "" + Math.Round(selectedConstant.tonOut, 2);
+                    emissionPerUnitTextBox.Text = "" + Math.Round(selectedConstant.tonOut, 2);
                 }
-                else if (((String)comboBox40.SelectedValue).Equals("toe"))
+                else if (((String)unitComboBox.SelectedValue).Equals("toe"))
                 {
-                    textBox70.Text = "" + Math.Round(selectedConstant.toeOut, 2);
+                    emissionPerUnitTextBox.Text = "" + Math.Round(selectedConstant.toeOut, 2);
                 }
             }
         }
@@ -74,49 +74,49 @@ namespace CarbonMeter
         /// </summary>
         private void cleanForm()
         {
-            textBox50.Text=" ";
-            textBox100.Text=" ";
-            textBox20.Text = " ";
+            co2TextBox.Text=" ";
+            carbonTextBox.Text=" ";
+            amountTextBox.Text = " ";
             
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void FossilFuelConsumptionForm_Load(object sender, EventArgs e)
         {
             CultureInfo cl = new CultureInfo("tr-TR");
             DateTimeFormatInfo df = cl.DateTimeFormat;
-            dateTimePicker20.Format = DateTimePickerFormat.Custom;
-            dateTimePicker20.CustomFormat = df.ShortDatePattern+" "+df.ShortTimePattern;
+            billDateTimePicker.Format = DateTimePickerFormat.Custom;
+            billDateTimePicker.CustomFormat = df.ShortDatePattern+" "+df.ShortTimePattern;
             // Members are set before DataSource so SelectedValue yields the int productId that the
             // selection handler casts.
-            comboBox30.DisplayMember = "productName";
-            comboBox30.ValueMember = "productId";
-            comboBox30.DataSource = Database.getInstance().getProducts(1);
-            // Fires comboBox30_SelectedIndexChanged, which loads the units and factors for the
+            productComboBox.DisplayMember = "productName";
+            productComboBox.ValueMember = "productId";
+            productComboBox.DataSource = Database.getInstance().getProducts(1);
+            // Fires productComboBox_SelectedIndexChanged, which loads the units and factors for the
             // second product.
-            comboBox30.SelectedIndex = 1;
+            productComboBox.SelectedIndex = 1;
             updateConstants();
-            dataGridView20.DataSource = Database.getInstance().getFossilFuelConsumptionByUserRecordAndTime(MainForm.user.userId,DateTime.Now);
+            consumptionsDataGridView.DataSource = Database.getInstance().getFossilFuelConsumptionByUserRecordAndTime(MainForm.user.userId,DateTime.Now);
             this.BringToFront();
         }
 
-        private void comboBox30_SelectedIndexChanged(object sender, EventArgs e)
+        private void productComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int id = (int)comboBox30.SelectedValue;
+            int id = (int)productComboBox.SelectedValue;
            
-            if (checkBox30.Checked)
+            if (electricityCheckBox.Checked)
             {
-                comboBox40.SelectedValue = "kWh";
-                comboBox40.Enabled = false;
+                unitComboBox.SelectedValue = "kWh";
+                unitComboBox.Enabled = false;
             }
             else
             {
                 // ValueMember goes before DataSource so SelectedValue is the unit name string that
                 // updateConstants compares.
-                comboBox40.DisplayMember = "unitName";
-                comboBox40.ValueMember = "unitName";
-                comboBox40.DataSource = Database.getInstance().getProductUnits(id);
-                comboBox40.SelectedIndex = 0;
-                label170.Text = "Karbon / "+((String)comboBox40.SelectedValue)+":";
+                unitComboBox.DisplayMember = "unitName";
+                unitComboBox.ValueMember = "unitName";
+                unitComboBox.DataSource = Database.getInstance().getProductUnits(id);
+                unitComboBox.SelectedIndex = 0;
+                carbonLabel.Text = "Karbon / "+((String)unitComboBox.SelectedValue)+":";
             }
             // Binding the unit list already ran updateConstants with the previous product's
             // factors, so this reload and refresh must come after it.
@@ -127,16 +127,16 @@ namespace CarbonMeter
         /// <summary>
         /// Unticking re-enables the unit list but keeps kWh selected.
         /// </summary>
-        private void checkBox30_CheckedChanged(object sender, EventArgs e)
+        private void electricityCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            if (checkBox30.Checked)
+            if (electricityCheckBox.Checked)
             {
-                comboBox40.SelectedValue = "kWh";
-                comboBox40.Enabled = false;
+                unitComboBox.SelectedValue = "kWh";
+                unitComboBox.Enabled = false;
             }
             else
             {
-                comboBox40.Enabled = true;
+                unitComboBox.Enabled = true;
             }
         }
 
@@ -145,32 +145,32 @@ namespace CarbonMeter
         /// before unit because selecting a product rebinds the unit list and resets it to the first
         /// entry.
         /// </summary>
-        private void button80_Click(object sender, EventArgs e) //change
+        private void changeButton_Click(object sender, EventArgs e)
         {
-            DataGridViewRow selectedRow = dataGridView20.SelectedRows[0];
-            comboBox30.SelectedValue = selectedRow.Cells["productId"].Value;
-            comboBox40.SelectedValue = selectedRow.Cells["unitName"].Value;
-            textBox20.Text = selectedRow.Cells["amount"].Value.ToString();
-            textBox100.Text = "" + Math.Round(Double.Parse(selectedRow.Cells["carbonAmount"].Value.ToString()),2);
-            checkBox40.Checked = (bool)selectedRow.Cells["inProcess"].Value;
-            dateTimePicker20.Value = (DateTime)selectedRow.Cells["billDate"].Value;
+            DataGridViewRow selectedRow = consumptionsDataGridView.SelectedRows[0];
+            productComboBox.SelectedValue = selectedRow.Cells["productId"].Value;
+            unitComboBox.SelectedValue = selectedRow.Cells["unitName"].Value;
+            amountTextBox.Text = selectedRow.Cells["amount"].Value.ToString();
+            carbonTextBox.Text = "" + Math.Round(Double.Parse(selectedRow.Cells["carbonAmount"].Value.ToString()),2);
+            inProcessCheckBox.Checked = (bool)selectedRow.Cells["inProcess"].Value;
+            billDateTimePicker.Value = (DateTime)selectedRow.Cells["billDate"].Value;
             if (selectedRow.Cells["averageEfficiency"].Value != null)
             {
-                checkBox30.Checked = true;
-                numericUpDown20.Value = (int)selectedRow.Cells["averageEfficiency"].Value;
+                electricityCheckBox.Checked = true;
+                efficiencyNumericUpDown.Value = (int)selectedRow.Cells["averageEfficiency"].Value;
             }
             else
             {
-                checkBox30.Checked = false;
-                numericUpDown20.Value = 1;
+                electricityCheckBox.Checked = false;
+                efficiencyNumericUpDown.Value = 1;
             }
             // Recalculates from the loaded amount with the record's factor set and efficiency,
             // replacing the stored carbon value whenever parsing succeeds.
-            button50_Click(sender,e);
+            calculateButton_Click(sender,e);
             
             // This caption switches the save button into update mode.
-            button60.Text = "GÜNCELLE";
-            button60.Enabled = true;
+            saveButton.Text = "GÜNCELLE";
+            saveButton.Enabled = true;
         }
 
         /// <summary>
@@ -178,16 +178,16 @@ namespace CarbonMeter
         /// currently selected in the grid. Efficiency is passed as -1, which is stored as null, when
         /// electricity generation is off. On failure the form keeps its values and mode.
         /// </summary>
-        private void button60_Click(object sender, EventArgs e) //save
+        private void saveButton_Click(object sender, EventArgs e)
         {
             try
             {
-                if (button60.Text.Equals("KAYDET"))
-                    Database.getInstance().addFossilFuelConsumption(selectedConstant.productId, dateTimePicker20.Value, checkBox40.Checked, checkBox30.Checked ? (int)numericUpDown20.Value : -1, (string)comboBox40.SelectedValue, float.Parse(textBox20.Text), float.Parse(textBox100.Text));
+                if (saveButton.Text.Equals("KAYDET"))
+                    Database.getInstance().addFossilFuelConsumption(selectedConstant.productId, billDateTimePicker.Value, inProcessCheckBox.Checked, electricityCheckBox.Checked ? (int)efficiencyNumericUpDown.Value : -1, (string)unitComboBox.SelectedValue, float.Parse(amountTextBox.Text), float.Parse(carbonTextBox.Text));
                 else
                 {
-                    int id = (int)dataGridView20.SelectedRows[0].Cells["recordId"].Value;
-                    Database.getInstance().updateFossilFuelConsumption(id, selectedConstant.productId, dateTimePicker20.Value, checkBox40.Checked, checkBox30.Checked ? (int)numericUpDown20.Value : -1, (string)comboBox40.SelectedValue, float.Parse(textBox20.Text), float.Parse(textBox100.Text));
+                    int id = (int)consumptionsDataGridView.SelectedRows[0].Cells["recordId"].Value;
+                    Database.getInstance().updateFossilFuelConsumption(id, selectedConstant.productId, billDateTimePicker.Value, inProcessCheckBox.Checked, electricityCheckBox.Checked ? (int)efficiencyNumericUpDown.Value : -1, (string)unitComboBox.SelectedValue, float.Parse(amountTextBox.Text), float.Parse(carbonTextBox.Text));
                 }
             }
             catch (Exception ex)
@@ -197,12 +197,12 @@ namespace CarbonMeter
                 return;
             }
             cleanForm();
-            dataGridView20.DataSource = Database.getInstance().getFossilFuelConsumptionByUserRecordAndTime(MainForm.user.userId, DateTime.Now);
-            button60.Text = "KAYDET";
+            consumptionsDataGridView.DataSource = Database.getInstance().getFossilFuelConsumptionByUserRecordAndTime(MainForm.user.userId, DateTime.Now);
+            saveButton.Text = "KAYDET";
         }
 
 
-        private void button70_Click(object sender, EventArgs e) //clean
+        private void cleanButton_Click(object sender, EventArgs e)
         {
             cleanForm();
         }
@@ -213,25 +213,25 @@ namespace CarbonMeter
         /// efficiency 40 give carbon 625 and CO2 2291.67. An empty factor box also fails parsing
         /// and shows the same message.
         /// </summary>
-        private void button50_Click(object sender, EventArgs e) //calculate
+        private void calculateButton_Click(object sender, EventArgs e)
         {
             try
             {
-                float kullanilanMiktar = float.Parse(textBox20.Text);
-                float birimBasinaSalim = float.Parse(textBox70.Text);
+                float kullanilanMiktar = float.Parse(amountTextBox.Text);
+                float birimBasinaSalim = float.Parse(emissionPerUnitTextBox.Text);
                 
-                if (!checkBox30.Checked)
+                if (!electricityCheckBox.Checked)
                 {
-                    textBox100.Text = "" + Math.Round(kullanilanMiktar * birimBasinaSalim,2);
-                    textBox50.Text = "" + Math.Round(kullanilanMiktar * birimBasinaSalim * 44f / 12f,2);
+                    carbonTextBox.Text = "" + Math.Round(kullanilanMiktar * birimBasinaSalim,2);
+                    co2TextBox.Text = "" + Math.Round(kullanilanMiktar * birimBasinaSalim * 44f / 12f,2);
                 }
                 else
                 {
                     // The efficiency minimum is 1, so this division never divides by zero.
-                    textBox100.Text = "" + Math.Round(kullanilanMiktar * birimBasinaSalim * (float)(100/numericUpDown20.Value),2);
-                    textBox50.Text = "" + Math.Round(kullanilanMiktar * birimBasinaSalim * (float)(100/numericUpDown20.Value) * 44f / 12f,2);
+                    carbonTextBox.Text = "" + Math.Round(kullanilanMiktar * birimBasinaSalim * (float)(100/efficiencyNumericUpDown.Value),2);
+                    co2TextBox.Text = "" + Math.Round(kullanilanMiktar * birimBasinaSalim * (float)(100/efficiencyNumericUpDown.Value) * 44f / 12f,2);
                 }
-                button60.Enabled = true;
+                saveButton.Enabled = true;
             }
             catch (Exception)
             {
@@ -239,17 +239,17 @@ namespace CarbonMeter
             }
         }
 
-        private void comboBox40_SelectedIndexChanged(object sender, EventArgs e)
+        private void unitComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             updateConstants();
-            label170.Text = "Karbon / "+((String)comboBox40.SelectedValue)+":";
-            label200.Text = "Karbon / "+((String)comboBox40.SelectedValue)+":";
+            carbonLabel.Text = "Karbon / "+((String)unitComboBox.SelectedValue)+":";
+            emissionPerUnitLabel.Text = "Karbon / "+((String)unitComboBox.SelectedValue)+":";
         }
 
         /// <summary>
         /// Swaps between the In and Out factor sets.
         /// </summary>
-        private void checkBox40_CheckedChanged(object sender, EventArgs e)
+        private void inProcessCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             updateConstants();
         }

@@ -47,51 +47,51 @@ namespace CarbonMeter.Tests
 
         private void Enter(string unit, bool inProcess, string amount)
         {
-            Control<ComboBox>("comboBox40").SelectedValue = unit;
-            Control<CheckBox>("checkBox40").Checked = inProcess;
-            Control<TextBox>("textBox20").Text = amount;
+            Control<ComboBox>("unitComboBox").SelectedValue = unit;
+            Control<CheckBox>("inProcessCheckBox").Checked = inProcess;
+            Control<TextBox>("amountTextBox").Text = amount;
         }
 
         private object[] TodaysRows()
         {
-            return Control<CustomDataGridView>("dataGridView20").Rows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).ToArray();
+            return Control<CustomDataGridView>("consumptionsDataGridView").Rows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).ToArray();
         }
 
         [Fact]
         public void OpensWithTheSecondFuelAndShowsTheInOrOutFactorOfTheUnit()
         {
-            Assert.Equal("Motorin", Control<ComboBox>("comboBox30").Text);
+            Assert.Equal("Motorin", Control<ComboBox>("productComboBox").Text);
             Enter("litre", false, "");
-            Assert.Equal(0.9, Number("textBox70"));
-            Control<CheckBox>("checkBox40").Checked = true;
-            Assert.Equal(0.73, Number("textBox70"));
+            Assert.Equal(0.9, Number("emissionPerUnitTextBox"));
+            Control<CheckBox>("inProcessCheckBox").Checked = true;
+            Assert.Equal(0.73, Number("emissionPerUnitTextBox"));
 
-            Control<CheckBox>("checkBox30").Checked = true;
-            Assert.Equal("kWh", Control<ComboBox>("comboBox40").SelectedValue);
-            Assert.False(Control<ComboBox>("comboBox40").Enabled);
-            Assert.Equal(0.07, Number("textBox70"));
+            Control<CheckBox>("electricityCheckBox").Checked = true;
+            Assert.Equal("kWh", Control<ComboBox>("unitComboBox").SelectedValue);
+            Assert.False(Control<ComboBox>("unitComboBox").Enabled);
+            Assert.Equal(0.07, Number("emissionPerUnitTextBox"));
         }
 
         [Fact]
         public void CalculatesCarbonAndCo2WithAndWithoutElectricityGeneration()
         {
             Enter("litre", false, "1000");
-            Click("button50");
-            Assert.Equal(900, Number("textBox100"));
-            Assert.Equal(3300, Number("textBox50"));
+            Click("calculateButton");
+            Assert.Equal(900, Number("carbonTextBox"));
+            Assert.Equal(3300, Number("co2TextBox"));
 
-            Control<CheckBox>("checkBox30").Checked = true;
-            Control<NumericUpDown>("numericUpDown20").Value = 40;
-            Click("button50");
-            Assert.Equal(225, Number("textBox100"));
-            Assert.Equal(825, Number("textBox50"));
+            Control<CheckBox>("electricityCheckBox").Checked = true;
+            Control<NumericUpDown>("efficiencyNumericUpDown").Value = 40;
+            Click("calculateButton");
+            Assert.Equal(225, Number("carbonTextBox"));
+            Assert.Equal(825, Number("co2TextBox"));
         }
 
         [Fact]
         public void AnAmountThatDoesNotParseIsRefused()
         {
             Enter("litre", false, "bin");
-            Assert.Equal("Kulllanım miktarını düzgün giriniz.", AnswerMessageBox(() => Click("button50")));
+            Assert.Equal("Kulllanım miktarını düzgün giriniz.", AnswerMessageBox(() => Click("calculateButton")));
         }
 
         [Fact]
@@ -99,41 +99,41 @@ namespace CarbonMeter.Tests
         {
             int before = TodaysRows().Length;
             Enter("ton", false, "2");
-            Click("button50");
-            Click("button60");
+            Click("calculateButton");
+            Click("saveButton");
 
             object[] rows = TodaysRows();
             Assert.Equal(before + 1, rows.Length);
             Assert.Equal("ton", Prop(rows.Last(), "unitName"));
             Assert.Equal(2137.8, (double)Prop(rows.Last(), "carbonAmount"), 1);
-            Assert.Equal(" ", Control<TextBox>("textBox20").Text);
-            Assert.Equal("KAYDET", Control<Button>("button60").Text);
+            Assert.Equal(" ", Control<TextBox>("amountTextBox").Text);
+            Assert.Equal("KAYDET", Control<Button>("saveButton").Text);
 
-            Control<TextBox>("textBox20").Text = "5";
-            Click("button70");
-            Assert.Equal(" ", Control<TextBox>("textBox20").Text);
+            Control<TextBox>("amountTextBox").Text = "5";
+            Click("cleanButton");
+            Assert.Equal(" ", Control<TextBox>("amountTextBox").Text);
         }
 
         [Fact]
         public void ChangeRecalculatesWithTheRecordsFactorSetAndUpdateStoresIt()
         {
             Enter("litre", true, "100");
-            Click("button50");
-            Click("button60");
-            Control<CheckBox>("checkBox40").Checked = false;
+            Click("calculateButton");
+            Click("saveButton");
+            Control<CheckBox>("inProcessCheckBox").Checked = false;
 
-            CustomDataGridView grid = Control<CustomDataGridView>("dataGridView20");
+            CustomDataGridView grid = Control<CustomDataGridView>("consumptionsDataGridView");
             grid.ClearSelection();
             grid.Rows[grid.Rows.Count - 1].Selected = true;
-            Click("button80");
-            Assert.True(Control<CheckBox>("checkBox40").Checked);
-            Assert.Equal(73, Number("textBox100"));
-            Assert.Equal("GÜNCELLE", Control<Button>("button60").Text);
+            Click("changeButton");
+            Assert.True(Control<CheckBox>("inProcessCheckBox").Checked);
+            Assert.Equal(73, Number("carbonTextBox"));
+            Assert.Equal("GÜNCELLE", Control<Button>("saveButton").Text);
 
-            Click("button60");
+            Click("saveButton");
             object updated = TodaysRows().Last();
             Assert.Equal(73, (double)Prop(updated, "carbonAmount"), 2);
-            Assert.Equal("KAYDET", Control<Button>("button60").Text);
+            Assert.Equal("KAYDET", Control<Button>("saveButton").Text);
         }
     }
 }
