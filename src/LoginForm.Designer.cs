@@ -30,19 +30,19 @@ namespace CarbonMeter
         {
             this.groupBox10 = new System.Windows.Forms.GroupBox();
             this.label10 = new System.Windows.Forms.Label();
-            this.textBox10 = new System.Windows.Forms.TextBox();
+            this.userIdTextBox = new System.Windows.Forms.TextBox();
             this.label20 = new System.Windows.Forms.Label();
-            this.textBox20 = new System.Windows.Forms.TextBox();
-            this.button10 = new System.Windows.Forms.Button();
+            this.passwordTextBox = new System.Windows.Forms.TextBox();
+            this.loginButton = new System.Windows.Forms.Button();
             this.groupBox10.SuspendLayout();
             this.SuspendLayout();
             // 
             // groupBox10
             // 
             this.groupBox10.Controls.Add(this.label10);
-            this.groupBox10.Controls.Add(this.textBox10);
+            this.groupBox10.Controls.Add(this.userIdTextBox);
             this.groupBox10.Controls.Add(this.label20);
-            this.groupBox10.Controls.Add(this.textBox20);
+            this.groupBox10.Controls.Add(this.passwordTextBox);
             this.groupBox10.Location = new System.Drawing.Point(12, 12);
             this.groupBox10.Name = "groupBox10";
             this.groupBox10.Size = new System.Drawing.Size(262, 95);
@@ -59,12 +59,12 @@ namespace CarbonMeter
             this.label10.TabIndex = 0;
             this.label10.Text = "Kullanıcı No :";
             // 
-            // textBox10
+            // userIdTextBox
             // 
-            this.textBox10.Location = new System.Drawing.Point(98, 27);
-            this.textBox10.Name = "textBox10";
-            this.textBox10.Size = new System.Drawing.Size(153, 20);
-            this.textBox10.TabIndex = 1;
+            this.userIdTextBox.Location = new System.Drawing.Point(98, 27);
+            this.userIdTextBox.Name = "userIdTextBox";
+            this.userIdTextBox.Size = new System.Drawing.Size(153, 20);
+            this.userIdTextBox.TabIndex = 1;
             // 
             // label20
             // 
@@ -75,32 +75,32 @@ namespace CarbonMeter
             this.label20.TabIndex = 2;
             this.label20.Text = "Şifre :";
             // 
-            // textBox20
+            // passwordTextBox
             // 
-            this.textBox20.Location = new System.Drawing.Point(98, 59);
-            this.textBox20.Name = "textBox20";
-            this.textBox20.PasswordChar = '*';
-            this.textBox20.Size = new System.Drawing.Size(153, 20);
-            this.textBox20.TabIndex = 3;
+            this.passwordTextBox.Location = new System.Drawing.Point(98, 59);
+            this.passwordTextBox.Name = "passwordTextBox";
+            this.passwordTextBox.PasswordChar = '*';
+            this.passwordTextBox.Size = new System.Drawing.Size(153, 20);
+            this.passwordTextBox.TabIndex = 3;
             // 
-            // button10
+            // loginButton
             // 
-            this.button10.Location = new System.Drawing.Point(174, 117);
-            this.button10.Name = "button10";
-            this.button10.Size = new System.Drawing.Size(100, 40);
-            this.button10.TabIndex = 4;
-            this.button10.Text = "GİRİŞ";
-            this.button10.UseVisualStyleBackColor = true;
-            this.button10.Click += new System.EventHandler(this.button10_Click);
+            this.loginButton.Location = new System.Drawing.Point(174, 117);
+            this.loginButton.Name = "loginButton";
+            this.loginButton.Size = new System.Drawing.Size(100, 40);
+            this.loginButton.TabIndex = 4;
+            this.loginButton.Text = "GİRİŞ";
+            this.loginButton.UseVisualStyleBackColor = true;
+            this.loginButton.Click += new System.EventHandler(this.loginButton_Click);
             // 
             // LoginForm
             // 
-            this.AcceptButton = this.button10;
+            this.AcceptButton = this.loginButton;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(286, 169);
             this.Controls.Add(this.groupBox10);
-            this.Controls.Add(this.button10);
+            this.Controls.Add(this.loginButton);
             this.Name = "LoginForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Giriş";
@@ -116,9 +116,9 @@ namespace CarbonMeter
 
         private System.Windows.Forms.GroupBox groupBox10;
         private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.TextBox textBox10;
+        private System.Windows.Forms.TextBox userIdTextBox;
         private System.Windows.Forms.Label label20;
-        private System.Windows.Forms.TextBox textBox20;
-        private System.Windows.Forms.Button button10;
+        private System.Windows.Forms.TextBox passwordTextBox;
+        private System.Windows.Forms.Button loginButton;
     }
 }

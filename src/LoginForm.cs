@@ -18,15 +18,15 @@ namespace CarbonMeter
             }
         }
 
-        private void button10_Click(object sender, EventArgs e) //login
+        private void loginButton_Click(object sender, EventArgs e)
         {
             int userId;
-            if (!int.TryParse(textBox10.Text, out userId))
+            if (!int.TryParse(userIdTextBox.Text, out userId))
             {
                 MessageBox.Show("Kullanıcı numarasını düzgün giriniz.");
                 return;
             }
-            User user = Database.getInstance().verifyUser(userId, textBox20.Text);
+            User user = Database.getInstance().verifyUser(userId, passwordTextBox.Text);
             if (user == null)
             {
                 MessageBox.Show("Kullanıcı numarası ya da şifre yanlış.");

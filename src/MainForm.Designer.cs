@@ -28,36 +28,36 @@ namespace CarbonMeter
         /// </summary>
         private void InitializeComponent()
         {
-            this.label10 = new System.Windows.Forms.Label();
-            this.button10 = new System.Windows.Forms.Button();
+            this.userLabel = new System.Windows.Forms.Label();
+            this.fossilFuelButton = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // label10
+            // userLabel
             // 
-            this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(12, 18);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(56, 13);
-            this.label10.TabIndex = 0;
-            this.label10.Text = "Kullanıcı :";
+            this.userLabel.AutoSize = true;
+            this.userLabel.Location = new System.Drawing.Point(12, 18);
+            this.userLabel.Name = "userLabel";
+            this.userLabel.Size = new System.Drawing.Size(56, 13);
+            this.userLabel.TabIndex = 0;
+            this.userLabel.Text = "Kullanıcı :";
             // 
-            // button10
+            // fossilFuelButton
             // 
-            this.button10.Location = new System.Drawing.Point(12, 45);
-            this.button10.Name = "button10";
-            this.button10.Size = new System.Drawing.Size(262, 40);
-            this.button10.TabIndex = 1;
-            this.button10.Text = "FOSİL YAKIT TÜKETİMİ";
-            this.button10.UseVisualStyleBackColor = true;
-            this.button10.Click += new System.EventHandler(this.button10_Click);
+            this.fossilFuelButton.Location = new System.Drawing.Point(12, 45);
+            this.fossilFuelButton.Name = "fossilFuelButton";
+            this.fossilFuelButton.Size = new System.Drawing.Size(262, 40);
+            this.fossilFuelButton.TabIndex = 1;
+            this.fossilFuelButton.Text = "FOSİL YAKIT TÜKETİMİ";
+            this.fossilFuelButton.UseVisualStyleBackColor = true;
+            this.fossilFuelButton.Click += new System.EventHandler(this.fossilFuelButton_Click);
             // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(286, 97);
-            this.Controls.Add(this.label10);
-            this.Controls.Add(this.button10);
+            this.Controls.Add(this.userLabel);
+            this.Controls.Add(this.fossilFuelButton);
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CarbonMeter";
@@ -68,7 +68,7 @@ namespace CarbonMeter
 
         #endregion
 
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.Button button10;
+        private System.Windows.Forms.Label userLabel;
+        private System.Windows.Forms.Button fossilFuelButton;
     }
 }

@@ -13,10 +13,10 @@ namespace CarbonMeter
         public MainForm()
         {
             InitializeComponent();
-            label10.Text = "Kullanıcı : " + user.name + " " + user.surname;
+            userLabel.Text = "Kullanıcı : " + user.name + " " + user.surname;
         }
 
-        private void button10_Click(object sender, EventArgs e) //fossil fuel
+        private void fossilFuelButton_Click(object sender, EventArgs e)
         {
             new FossilFuelConsumptionForm().Show();
         }

@@ -20,7 +20,7 @@ namespace CarbonMeter.Tests
             LogInSeededUser();
             main = new MainForm();
             main.Show();
-            Field<Button>(main, "button10").PerformClick();
+            Field<Button>(main, "fossilFuelButton").PerformClick();
             form = OpenedForm<FossilFuelConsumptionForm>();
         }
 

@@ -19,9 +19,9 @@ namespace CarbonMeter.Tests
 
         private static string LogIn(LoginForm login, string number, string password)
         {
-            Field<TextBox>(login, "textBox10").Text = number;
-            Field<TextBox>(login, "textBox20").Text = password;
-            return AnswerMessageBox(() => Field<Button>(login, "button10").PerformClick());
+            Field<TextBox>(login, "userIdTextBox").Text = number;
+            Field<TextBox>(login, "passwordTextBox").Text = password;
+            return AnswerMessageBox(() => Field<Button>(login, "loginButton").PerformClick());
         }
 
         [Fact]
@@ -34,7 +34,7 @@ namespace CarbonMeter.Tests
 
             MainForm main = OpenedForm<MainForm>();
             Assert.Equal(1, MainForm.user.userId);
-            Assert.Equal("Kullanıcı : Ayşe Yılmaz", Field<Label>(main, "label10").Text);
+            Assert.Equal("Kullanıcı : Ayşe Yılmaz", Field<Label>(main, "userLabel").Text);
             Assert.False(login.Visible);
             main.Dispose();
             login.Dispose();
@@ -73,7 +73,7 @@ namespace CarbonMeter.Tests
         {
             MainForm main = new MainForm();
             main.Show();
-            Field<Button>(main, "button10").PerformClick();
+            Field<Button>(main, "fossilFuelButton").PerformClick();
 
             FossilFuelConsumptionForm form = OpenedForm<FossilFuelConsumptionForm>();
             Assert.True(form.Visible);
