@@ -105,25 +105,25 @@ namespace CarbonMeter
             return fossilFuelConstant;
         }
 
-        internal void addFossilFuelConsumption(int p, DateTime dateTime, bool inProcess, int avg, string unit, float amount, float carbon)
+        internal void addFossilFuelConsumption(int productId, DateTime dateTime, bool inProcess, int avg, string unit, float amount, float carbon)
         {
             try
             {
-                FossilFuelConsumption FossilFuelConsumption = new FossilFuelConsumption();
-                FossilFuelConsumption.userId = MainForm.user.userId;
-                FossilFuelConsumption.productId = p;
-                FossilFuelConsumption.amount = amount;
+                FossilFuelConsumption fossilFuelConsumption = new FossilFuelConsumption();
+                fossilFuelConsumption.userId = MainForm.user.userId;
+                fossilFuelConsumption.productId = productId;
+                fossilFuelConsumption.amount = amount;
                 if (avg != -1)
                 {
-                    FossilFuelConsumption.averageEfficiency = avg;
+                    fossilFuelConsumption.averageEfficiency = avg;
                 }
-                FossilFuelConsumption.unitName = unit;
-                FossilFuelConsumption.carbonAmount = carbon;
-                FossilFuelConsumption.inProcess = inProcess;
-                FossilFuelConsumption.billDate = dateTime;
-                FossilFuelConsumption.insertedDate = DateTime.Now;
+                fossilFuelConsumption.unitName = unit;
+                fossilFuelConsumption.carbonAmount = carbon;
+                fossilFuelConsumption.inProcess = inProcess;
+                fossilFuelConsumption.billDate = dateTime;
+                fossilFuelConsumption.insertedDate = DateTime.Now;
 
-                context.FossilFuelConsumptions.InsertOnSubmit(FossilFuelConsumption);
+                context.FossilFuelConsumptions.InsertOnSubmit(fossilFuelConsumption);
                 context.SubmitChanges();
             }
             catch (Exception exception)
@@ -136,20 +136,20 @@ namespace CarbonMeter
         {
             try
             {
-                FossilFuelConsumption FossilFuelConsumption = context.FossilFuelConsumptions.Where(p => p.recordId == recordId).Single();
-                FossilFuelConsumption.userId = MainForm.user.userId;
-                FossilFuelConsumption.productId = productId;
-                FossilFuelConsumption.amount = amount;
-                FossilFuelConsumption.averageEfficiency = avg;
+                FossilFuelConsumption fossilFuelConsumption = context.FossilFuelConsumptions.Where(p => p.recordId == recordId).Single();
+                fossilFuelConsumption.userId = MainForm.user.userId;
+                fossilFuelConsumption.productId = productId;
+                fossilFuelConsumption.amount = amount;
+                fossilFuelConsumption.averageEfficiency = avg;
                 if (avg == -1)
                 {
-                    FossilFuelConsumption.averageEfficiency = null;
+                    fossilFuelConsumption.averageEfficiency = null;
                 }
-                FossilFuelConsumption.unitName = unit;
-                FossilFuelConsumption.carbonAmount = carbon;
-                FossilFuelConsumption.inProcess = inProcess;
-                FossilFuelConsumption.billDate = dateTime;
-                FossilFuelConsumption.insertedDate = DateTime.Now;
+                fossilFuelConsumption.unitName = unit;
+                fossilFuelConsumption.carbonAmount = carbon;
+                fossilFuelConsumption.inProcess = inProcess;
+                fossilFuelConsumption.billDate = dateTime;
+                fossilFuelConsumption.insertedDate = DateTime.Now;
 
                 context.SubmitChanges();
             }
@@ -247,20 +247,20 @@ namespace CarbonMeter
                             where p.productId == productId
                             select new { p.kgCEqPerKmEmpty, p.kgCeqPerKmWithoutProcess, p.kgCeqPerKmWithProcess, p.kgCEqPerKmFull, p.kgCEqPerKmManufacture, p.kgCEqPerKmMixed, p.kgCEqPerKmNonUrban, p.kgCEqPerKmNotKyoto, p.kgCEqPerKmUrban, p.productId, p.uncertainty };
 
-                var peopleTransportationConstants = items.Single();
+                var item = items.Single();
 
                 peopleTransportationConstant = new PeopleTransportationConstant()
                 {
                     productId = productId,
-                    kgCEqPerKmEmpty = peopleTransportationConstants.kgCEqPerKmEmpty,
-                    kgCeqPerKmWithoutProcess = peopleTransportationConstants.kgCeqPerKmWithoutProcess,
-                    kgCeqPerKmWithProcess = peopleTransportationConstants.kgCeqPerKmWithProcess,
-                    kgCEqPerKmFull = peopleTransportationConstants.kgCEqPerKmFull,
-                    kgCEqPerKmManufacture = peopleTransportationConstants.kgCEqPerKmManufacture,
-                    kgCEqPerKmMixed = peopleTransportationConstants.kgCEqPerKmMixed,
-                    kgCEqPerKmNonUrban = peopleTransportationConstants.kgCEqPerKmNonUrban,
-                    kgCEqPerKmNotKyoto = peopleTransportationConstants.kgCEqPerKmNotKyoto,
-                    kgCEqPerKmUrban = peopleTransportationConstants.kgCEqPerKmUrban
+                    kgCEqPerKmEmpty = item.kgCEqPerKmEmpty,
+                    kgCeqPerKmWithoutProcess = item.kgCeqPerKmWithoutProcess,
+                    kgCeqPerKmWithProcess = item.kgCeqPerKmWithProcess,
+                    kgCEqPerKmFull = item.kgCEqPerKmFull,
+                    kgCEqPerKmManufacture = item.kgCEqPerKmManufacture,
+                    kgCEqPerKmMixed = item.kgCEqPerKmMixed,
+                    kgCEqPerKmNonUrban = item.kgCEqPerKmNonUrban,
+                    kgCEqPerKmNotKyoto = item.kgCEqPerKmNotKyoto,
+                    kgCEqPerKmUrban = item.kgCEqPerKmUrban
                 };
             }
             catch (Exception)
@@ -398,16 +398,16 @@ namespace CarbonMeter
         {
             try
             {
-                RoadFreightConsumption freightConsumption = new RoadFreightConsumption();
-                freightConsumption.userId = MainForm.user.userId;
-                freightConsumption.productId = productId;
-                freightConsumption.distanceKm = distance;
-                freightConsumption.carbonAmount = carbonAmount;
-                freightConsumption.billDate = billDate;
-                freightConsumption.insertedDate = DateTime.Now;
-                freightConsumption.plate = plate;
+                RoadFreightConsumption roadFreightConsumption = new RoadFreightConsumption();
+                roadFreightConsumption.userId = MainForm.user.userId;
+                roadFreightConsumption.productId = productId;
+                roadFreightConsumption.distanceKm = distance;
+                roadFreightConsumption.carbonAmount = carbonAmount;
+                roadFreightConsumption.billDate = billDate;
+                roadFreightConsumption.insertedDate = DateTime.Now;
+                roadFreightConsumption.plate = plate;
 
-                context.RoadFreightConsumptions.InsertOnSubmit(freightConsumption);
+                context.RoadFreightConsumptions.InsertOnSubmit(roadFreightConsumption);
                 context.SubmitChanges();
             }
             catch (Exception exception)
@@ -420,15 +420,15 @@ namespace CarbonMeter
         {
             try
             {
-                RoadFreightConsumption freightConsumption = context.RoadFreightConsumptions.Where(p => p.recordId == recordId).Single();
+                RoadFreightConsumption roadFreightConsumption = context.RoadFreightConsumptions.Where(p => p.recordId == recordId).Single();
 
-                freightConsumption.userId = MainForm.user.userId;
-                freightConsumption.productId = productId;
-                freightConsumption.distanceKm = distance;
-                freightConsumption.carbonAmount = carbonAmount;
-                freightConsumption.billDate = billDate;
-                freightConsumption.insertedDate = DateTime.Now;
-                freightConsumption.plate = plate;
+                roadFreightConsumption.userId = MainForm.user.userId;
+                roadFreightConsumption.productId = productId;
+                roadFreightConsumption.distanceKm = distance;
+                roadFreightConsumption.carbonAmount = carbonAmount;
+                roadFreightConsumption.billDate = billDate;
+                roadFreightConsumption.insertedDate = DateTime.Now;
+                roadFreightConsumption.plate = plate;
 
                 context.SubmitChanges();
             }
@@ -459,7 +459,7 @@ namespace CarbonMeter
             return freightConstant;
         }
 
-        internal void addFreightConsumption(int productId, float yukInTons, float yukHacim, float seyahatSuresi, float distance, int kyotoKapsaminda, float carbonAmount, DateTime billDate, string plate)
+        internal void addFreightConsumption(int productId, float amountKg, float yukHacim, float seyahatSuresi, float distance, int kyotoKapsaminda, float carbonAmount, DateTime billDate, string plate)
         {
             try
             {
@@ -467,7 +467,7 @@ namespace CarbonMeter
                 freightConsumption.userId = MainForm.user.userId;
                 freightConsumption.productId = productId;
                 freightConsumption.plate = plate;
-                freightConsumption.amountKg = (double)yukInTons;
+                freightConsumption.amountKg = (double)amountKg;
                 if (yukHacim != -1)
                 {
                     freightConsumption.amountM3 = (double)yukHacim;
