@@ -232,9 +232,7 @@ namespace CarbonMeter
                         where p.groupId == id
                         select new { p.groupName };
 
-            var x = names.Single();
-
-            return x.groupName;
+            return names.Single().groupName;
         }
 
         internal PeopleTransportationConstant getPeopleTransportationConstant(int productId)
@@ -280,7 +278,7 @@ namespace CarbonMeter
                 peopleTransportationConsumption.distanceKm = distance;
                 if (inkyoto != -1)
                 {
-                    peopleTransportationConsumption.inKyoto = (inkyoto == 0 ? false : true);
+                    peopleTransportationConsumption.inKyoto = inkyoto != 0;
                 }
                 peopleTransportationConsumption.billDate = dateTime;
                 peopleTransportationConsumption.insertedDate = DateTime.Now;
@@ -467,18 +465,18 @@ namespace CarbonMeter
                 freightConsumption.userId = MainForm.user.userId;
                 freightConsumption.productId = productId;
                 freightConsumption.plate = plate;
-                freightConsumption.amountKg = (double)amountKg;
+                freightConsumption.amountKg = amountKg;
                 if (yukHacim != -1)
                 {
-                    freightConsumption.amountM3 = (double)yukHacim;
+                    freightConsumption.amountM3 = yukHacim;
                 }
                 if (seyahatSuresi != -1)
                 {
-                    freightConsumption.transportationDays = (double)seyahatSuresi;
+                    freightConsumption.transportationDays = seyahatSuresi;
                 }
                 if (distance != -1)
                 {
-                    freightConsumption.transportationDistance = (double)distance;
+                    freightConsumption.transportationDistance = distance;
                 }
 
                 if (kyotoKapsaminda == 0)
@@ -506,7 +504,7 @@ namespace CarbonMeter
                 FreightConsumption freightConsumption = context.FreightConsumptions.Where(p => p.recordId == recordId).Single();
                 freightConsumption.userId = MainForm.user.userId;
                 freightConsumption.productId = productId;
-                freightConsumption.amountKg = (double)amountKg;
+                freightConsumption.amountKg = amountKg;
                 freightConsumption.amountM3 = yukHacim != -1 ? (double?)yukHacim : null;
                 freightConsumption.transportationDays = seyahatSuresi != -1 ? (double?)seyahatSuresi : null;
                 freightConsumption.transportationDistance = distance != -1 ? (double?)distance : null;
@@ -535,9 +533,7 @@ namespace CarbonMeter
                            where p.productId == productId
                            select new { p.groupId };
 
-            var x = products.Single();
-
-            return x.groupId;
+            return products.Single().groupId;
         }
 
         internal Object getProductsFreight(int grupNo)

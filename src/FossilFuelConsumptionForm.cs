@@ -116,11 +116,11 @@ namespace CarbonMeter
                 unitComboBox.ValueMember = "unitName";
                 unitComboBox.DataSource = Database.getInstance().getProductUnits(id);
                 unitComboBox.SelectedIndex = 0;
-                carbonLabel.Text = "Karbon / "+((String)unitComboBox.SelectedValue)+":";
+                carbonLabel.Text = "Karbon / "+unitComboBox.SelectedValue+":";
             }
             // Binding the unit list already ran updateConstants with the previous product's
             // factors, so this reload and refresh must come after it.
-            selectedConstant = Database.getInstance().getFossilFuelConstant((int)id);
+            selectedConstant = Database.getInstance().getFossilFuelConstant(id);
             updateConstants();
         }
 
@@ -242,8 +242,8 @@ namespace CarbonMeter
         private void unitComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             updateConstants();
-            carbonLabel.Text = "Karbon / "+((String)unitComboBox.SelectedValue)+":";
-            emissionPerUnitLabel.Text = "Karbon / "+((String)unitComboBox.SelectedValue)+":";
+            carbonLabel.Text = "Karbon / "+unitComboBox.SelectedValue+":";
+            emissionPerUnitLabel.Text = "Karbon / "+unitComboBox.SelectedValue+":";
         }
 
         /// <summary>
